@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using syberia.Dto;
+using System.Data.SQLite;
+
+
+namespace syberia.Adaptor
+{
+    /// <summary>
+    /// Reads and writes per-channel equaliser on/off rows in eq_enable.
+    /// </summary>
+    class eqEnableAdap : baseAdap
+    {
+        public List<eqEnableDto> getSelectedItem(int inputId)
+        {
+            List<eqEnableDto> dtoList = new List<eqEnableDto>();
+            string sql_dataGet = string.Format("select * from eq_enable where deviceId = {0}", inputId);
+            SQLiteDataReader dr = getReader(sql_dataGet);
+            while (dr.Read())
+            {
+                eqEnableDto dtoItem = new eqEnableDto();
+                dtoItem.id =Convert.ToInt16(dr["id"].ToString());
+                dtoItem.deviceId =Convert.ToInt16(dr["deviceId"].ToString());
+                dtoItem.ch = dr["ch"].ToString();
+                dtoItem.value = dr["value"].ToString();
+                dtoList.Add(dtoItem);
+            }
+            return dtoList;
+        }
+        /// <summary>
+        /// Only updates existing rows; the return is the row count of the last item alone.
+        /// </summary>
+        public int setSelectedItem(List<eqEnableDto> dtoList)
+        {
+            int result = 0;
+            for (int i = 0; i < dtoList.Count; i++)
+            {
+                string sql_resultSet = string.Format("update eq_enable set value = @value where deviceId ='{0}' and ch=@ch", dtoList[i].deviceId);
+                result = executeSql(sql_resultSet, sqlParam("@value", dtoList[i].value), sqlParam("@ch", dtoList[i].ch));
+                if (result < 0)
+                {
+                   break;
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Inserts only when no row exists for this device and channel; an existing row returns 0,
+        /// same as a failed insert.
+        /// </summary>
+        public int setNewItem(eqEnableDto dto)
+        {
+            int result = 0;
+            baseAdap a = new baseAdap();
+            string sql_check = "Select * from eq_enable where deviceId='" + dto.deviceId.ToString() + "' and ch=@ch";
+           
+            // ch must not be null; the reader's connection stays open afterwards.
+            SQLiteDataReader dr = a.getReader(sql_check, sqlParam("@ch", dto.ch.ToString()));
+            try
+            {
+                while (dr.Read())
+                {
+                    result = 1;
+                }
+            }
+            catch
+            {
+
+            }
+            if (result == 0)
+            {
+                string sql_resultSet = string.Format("INSERT INTO eq_enable(deviceId, ch, value ) VALUES('{0}',@ch,@value)", dto.deviceId);
+                int outp = executeSql(sql_resultSet, sqlParam("@ch", dto.ch), sqlParam("@value", dto.value));
+                return outp;
+            }
+            else
+                return 0;
+        }
+
+        /// <summary>
+        /// Removes every channel's row for the device.
+        /// </summary>
+        public int deleteSelectedItems(int deviceId)
+        {
+            string sql_resultSet = string.Format("delete from eq_enable where deviceId = {0}", deviceId);
+            return executeSql(sql_resultSet);
+        }
+
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.SQLite;
+using syberia.Dto;
+
+namespace syberia.Adaptor
+{
+    /// <summary>
+    /// Reads and writes per-channel output settings of one device in the output_set table.
+    /// </summary>
+    class outputSetAdap : baseAdap
+    {
+        /// <summary>
+        /// Returns every output_set row for the device. An unknown device gives an empty list.
+        /// </summary>
+        public List<outputSetDto> getSelectedItem(int inputId)
+        {
+            List<outputSetDto> items = new List<outputSetDto>();
+            string sql = string.Format("select * from output_set where deviceId = {0}", inputId);
+            SQLiteDataReader dr = this.getReader(sql);
+            while (dr.Read())
+            {
+                outputSetDto dto = new outputSetDto();
+
+                // Convert.ToInt16 throws when id or deviceId falls outside -32768..32767.
+                dto.id = Convert.ToInt16(dr["id"].ToString());
+                dto.deviceId = Convert.ToInt16(dr["deviceId"].ToString());
+                dto.ch = dr["ch"].ToString();
+                dto.value = dr["value"].ToString();
+
+                items.Add(dto);
+            }
+
+            return items;
+        }
+
+        /// <summary>
+        /// Updates the value of each (deviceId, ch) pair without inserting missing rows.
+        /// </summary>
+        public int setSelectedItem(List<outputSetDto> dtoList)
+        {
+            // An empty list returns 0 without touching the database.
+            int result = 0;
+            for (int i = 0; i < dtoList.Count ; i++)
+            {
+                string sql = string.Format("update output_set set value = '{0}' where deviceId ='{1}' and ch='{2}'", sqlText.quote(dtoList[i].value), dtoList[i].deviceId, sqlText.quote(dtoList[i].ch));
+                result = executeSql(sql);
+                // Stops at the first negative result. Only the last executed update's result is
+                // returned.
+                if (result < 0) break;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Inserts only when no row exists for this deviceId and ch. An existing row returns 1, as
+        /// in the mute adaptor.
+        /// </summary>
+        public int setNewItem(outputSetDto dto)
+        {
+            int isexist = 0;
+            baseAdap ob = new baseAdap();
+
+            String sql0 = "Select * from output_set where deviceId='" + dto.deviceId.ToString() + "' and ch='" + sqlText.quote(dto.ch.ToString()) + "'";
+            SQLiteDataReader dr = ob.getReader(sql0);
+            try
+            {
+                // A read error is swallowed, so the flag keeps whatever value it had reached.
+                while (dr.Read())
+                {
+                    isexist = 1;
+                }
+            }
+            catch { };
+
+            if (isexist == 0)
+            {
+
+                string sql = string.Format("INSERT INTO output_set(deviceId, ch, value ) VALUES('{0}','{1}','{2}')", dto.deviceId, sqlText.quote(dto.ch), sqlText.quote(dto.value));
+                int result = executeSql(sql);
+                return result;
+            }
+            else
+                return 1;
+        }
+
+        /// <summary>
+        /// Removes every output setting of the device.
+        /// </summary>
+        public int deleteSelectedItems(int deviceId)
+        {
+            string sql = string.Format("delete from output_set where deviceId = {0}", deviceId);
+            return executeSql(sql);
+        }
+    }
+}
