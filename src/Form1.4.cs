@@ -12,10 +12,8 @@ using System.Data.SQLite;
 using Newtonsoft.Json;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using syberia.Adaptor;
-using MetroFramework.Demo.Default;
 using syberia.Dto;
 using System.Runtime.CompilerServices;
-using MetroFramework.Drawing;
 
 namespace syberia
 {

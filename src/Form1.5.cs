@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using syberia.Helper;
 using syberia.Properties;
 using syberia.Dto;
 using syberia.Adaptor;

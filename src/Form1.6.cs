@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework;
 using MetroFramework.Forms;
-using MetroFramework.Drawing;
-using MetroFramework.Native;
 using MetroFramework.Controls;
 using System.Data.SQLite;
 using System.Net.Sockets;

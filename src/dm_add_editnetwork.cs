@@ -780,6 +780,8 @@ namespace syberia
 
 
             byte[] response = new byte[1024];
+            // The device acknowledges with 0x06 within a second.
+            u.UDP_Receive(response, 1000);
 
             if(response[0]== 0x06)
             {

@@ -70,11 +70,11 @@ namespace syberia.Adaptor
         public void testDatabese()
         {
             string fileName = "dorsavikAnons.db";
-            string path = "C:\\Users\\Public\\Documents\\dorsavikAnons";
+            string path = globalVariableClasses.dataFolder;
 
             // Only the database file is checked, so an existing folder lacking it is still filled,
             // and any file already present there makes the copy throw.
-            if (!File.Exists(path + "\\" + fileName))
+            if (!File.Exists(Path.Combine(path, fileName)))
             {
                 bool isExists = System.IO.Directory.Exists(path);
 

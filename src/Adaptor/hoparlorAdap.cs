@@ -84,15 +84,14 @@ namespace syberia.Adaptor
         }
 
         /// <summary>
-        /// The existence check reads hoparlor_devices by name, and the insert writes to hoparlor.
-        /// Returns 0 when a match is found.
+        /// Inserts the preset only when no preset has this name. Returns 0 when a match is found.
         /// </summary>
         public int setNewItem(hoparlorDto dto)
         {
             int isexist = 0;
             baseAdap ob = new baseAdap();
 
-            String sql0 = "Select * from hoparlor_devices where name='" + sqlText.quote(dto.name.ToString()) + "'";
+            String sql0 = "Select * from hoparlor where name='" + sqlText.quote(dto.name.ToString()) + "'";
             SQLiteDataReader dr = ob.getReader(sql0);
             try
             {

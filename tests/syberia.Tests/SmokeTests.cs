@@ -1,0 +1,12 @@
+using Xunit;
+namespace syberia.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void Runs()
+        {
+            Assert.Equal(1, 1);
+        }
+    }
+}
