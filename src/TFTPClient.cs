@@ -15,10 +15,10 @@ namespace syberia
         const ushort RRQ = 1, WRQ = 2, DATA = 3, ACK = 4, ERROR = 5;
         const int BlockSize = 512;
         const int Retries = 5;
+        const int Timeout = 1000;
+        const int Port = 69;
 
         string host;
-        int port = 69;
-        public int Timeout = 1000;
 
         public TFTPClient(string ip)
         {
@@ -33,7 +33,7 @@ namespace syberia
             byte[] data = File.ReadAllBytes(localFile);
             using (Socket socket = newSocket())
             {
-                EndPoint server = new IPEndPoint(IPAddress.Parse(host), port);
+                EndPoint server = new IPEndPoint(IPAddress.Parse(host), Port);
                 byte[] packet = request(WRQ, remoteName);
                 ushort block = 0;
                 int offset = 0;
@@ -62,7 +62,7 @@ namespace syberia
             using (Socket socket = newSocket())
             using (MemoryStream received = new MemoryStream())
             {
-                EndPoint server = new IPEndPoint(IPAddress.Parse(host), port);
+                EndPoint server = new IPEndPoint(IPAddress.Parse(host), Port);
                 byte[] packet = request(RRQ, remoteName);
                 ushort block = 1;
                 while (true)

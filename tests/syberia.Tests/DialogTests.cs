@@ -213,9 +213,7 @@ namespace syberia.Tests
         {
             using (UdpClient mute = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 69)))
             {
-                TFTPClient client = new TFTPClient("127.0.0.3");
-                client.Timeout = 100;
-                Assert.Throws<TimeoutException>(() => client.Put("fw.bin", Path.GetTempFileName()));
+                Assert.Throws<TimeoutException>(() => new TFTPClient("127.0.0.3").Put("fw.bin", Path.GetTempFileName()));
             }
         }
     }
