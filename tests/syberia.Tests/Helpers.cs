@@ -68,9 +68,9 @@ namespace syberia.Tests
         readonly Thread thread;
         public Func<byte[], byte[]> Reply;
 
-        public FakeDevice(string address = "127.0.0.1")
+        public FakeDevice()
         {
-            client = new UdpClient(new IPEndPoint(IPAddress.Parse(address), 5000));
+            client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 5000));
             thread = new Thread(receive) { IsBackground = true };
             thread.Start();
         }
@@ -159,11 +159,6 @@ namespace syberia.Tests
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
-        }
-
-        public static void Set(object owner, string name, object value)
-        {
-            owner.GetType().GetField(name, Any).SetValue(owner, value);
         }
 
         /// <summary>

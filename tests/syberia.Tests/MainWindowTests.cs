@@ -17,9 +17,9 @@ namespace syberia.Tests
             return Ui.Get<T>(main.Form, name);
         }
 
-        static string[][] tree(MainWindow main)
+        static string[][] tree(TreeView view)
         {
-            return main.Tree.Nodes.Cast<TreeNode>()
+            return view.Nodes.Cast<TreeNode>()
                 .Select(group => new[] { group.Text }.Concat(group.Nodes.Cast<TreeNode>().Select(n => n.Text)).ToArray()).ToArray();
         }
 
@@ -35,9 +35,8 @@ namespace syberia.Tests
                 Form1 form = new Form1();
                 form.Show();
 
-                Assert.Equal(new[] { "Amplifiers", "DP500-Lobby", "DP4500-Hall" }, Ui.Get<TreeView>(form, "treeView1").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).Prepend("Amplifiers"));
-                Assert.Equal(new[] { "RP10-Stage", "RP10W-Garden" }, Ui.Get<TreeView>(form, "treeView1").Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.Equal("Network Audio Devices", Ui.Get<TreeView>(form, "treeView1").Nodes[1].Text);
+                Assert.Equal(new[] { new[] { "Amplifiers", "DP500-Lobby", "DP4500-Hall" }, new[] { "Network Audio Devices", "RP10-Stage", "RP10W-Garden" } },
+                    tree(Ui.Get<TreeView>(form, "treeView1")));
                 foreach (string combo in new[] { "metroComboBox5", "metroComboBox1", "metroComboBox2", "metroComboBox3" })
                     Assert.Equal(new[] { "Custom", "HORN" }, Ui.Get<ComboBox>(form, combo).Items.Cast<string>());
                 form.Close();
@@ -90,7 +89,7 @@ namespace syberia.Tests
                 using (new Ui().OnFileDialog(other))
                     Ui.Call(main.Form, "openToolStripMenuItem2_Click");
 
-                Assert.Equal(new[] { new[] { "Amplifiers", "DP4500-Hall" }, new[] { "Network Audio Devices", "RP10-Stage" } }, tree(main));
+                Assert.Equal(new[] { new[] { "Amplifiers", "DP4500-Hall" }, new[] { "Network Audio Devices", "RP10-Stage" } }, tree(main.Tree));
                 Assert.Equal(new[] { "Custom", "DVR6T" }, Control<ComboBox>(main, "metroComboBox5").Items.Cast<string>());
             }
         }
