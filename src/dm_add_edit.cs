@@ -63,9 +63,6 @@ namespace syberia
                 // These fields are set only for a new device. An edit fills them from the stored
                 // row instead.
                 deviceType = type;
-                // Text is set before the type list is filled, so no index is selected yet. Save
-                // reads SelectedIndex, which stays -1 unless the user picks a type.
-                metroComboBox1.Text = type;
                 metroTextBox2.Text = ip;
                 metroTextBox7.Text = mac;
                 List<Dto.deviceTypesDto> dtoListDevices = new List<syberia.Dto.deviceTypesDto>();
@@ -76,6 +73,8 @@ namespace syberia
                 {
                     metroComboBox1.Items.Add(dtoListDevices[i].deviceType.ToString());
                 }
+                // Set once the list is filled, so the found type's entry is selected.
+                metroComboBox1.Text = type;
             }
         }
 

@@ -18,7 +18,6 @@ namespace syberia.Tests
             using (FakeDevice device = new FakeDevice())
             {
                 dm_add_edit form = new dm_add_edit(0, "DP4500", "127.0.0.1", "02:00:00:00:00:0A");
-                Ui.Get<ComboBox>(form, "metroComboBox1").SelectedIndex = 0;
                 Ui.Get<TextBox>(form, "metroTextBox1").Text = "Hall";
                 Ui.Get<TextBox>(form, "metroTextBox3").Text = "127.0.0.254";
                 Ui.Get<TextBox>(form, "metroTextBox4").Text = "255.255.255.0";

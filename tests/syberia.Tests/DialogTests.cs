@@ -135,7 +135,6 @@ namespace syberia.Tests
             {
                 Assert.Equal("127.0.0.1", Ui.Get<TextBox>(form, "metroTextBox2").Text);
                 Assert.Equal("02:00:00:00:00:21", Ui.Get<TextBox>(form, "metroTextBox7").Text);
-                Ui.Get<ComboBox>(form, "metroComboBox1").SelectedIndex = 1;
                 Ui.Get<TextBox>(form, "metroTextBox1").Text = "Bar";
                 foreach (string box in new[] { "metroTextBox3", "metroTextBox4", "metroTextBox5", "metroTextBox6" })
                     Ui.Get<TextBox>(form, box).Text = "127.0.0.1";
