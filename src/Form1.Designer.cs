@@ -32,7 +32,7 @@ namespace syberia
         MetroFramework.Controls.MetroComboBox metroComboBox1;
         udp UDP;
         string deviceIp;
-        int devicePort;
+        int devicePort = 5000;
         List<volumeDto> dtoListVolume;
         List<lpFDto> dtoListLPF;
         List<hpFDto> dtoListHPF;

@@ -75,7 +75,6 @@ namespace syberia
 
             dtoSelectedDevices = device;
             deviceIp = device.Ip;
-            devicePort = 5000;
             dtoListVolume = volAdap.getSelectedItem(device.id);
             dtoListLPF = lpfAdap.getSelectedItem(device.id);
             dtoListHPF = hpfAdap.getSelectedItem(device.id);

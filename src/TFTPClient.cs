@@ -36,12 +36,12 @@ namespace syberia
                 EndPoint server = new IPEndPoint(IPAddress.Parse(host), Port);
                 byte[] packet = request(WRQ, remoteName);
                 ushort block = 0;
-                int offset = 0;
+                int offset = 0, length;
                 while (true)
                 {
                     // The server answers from its own port (the transfer id); every later packet
                     // goes there.
-                    server = exchange(socket, packet, server, ACK, block);
+                    server = exchange(socket, packet, server, ACK, block, new byte[4 + BlockSize], out length);
                     if (block > 0 && packet.Length - 4 < BlockSize) return;
                     block++;
                     int size = Math.Min(BlockSize, data.Length - offset);
@@ -102,12 +102,6 @@ namespace syberia
             Array.Copy(name, 0, packet, 2, name.Length);
             Array.Copy(mode, 0, packet, 3 + name.Length, mode.Length);
             return packet;
-        }
-
-        EndPoint exchange(Socket socket, byte[] packet, EndPoint server, ushort opcode, ushort block)
-        {
-            int length;
-            return exchange(socket, packet, server, opcode, block, new byte[4 + BlockSize], out length);
         }
 
         /// <summary>

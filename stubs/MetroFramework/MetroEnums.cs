@@ -35,7 +35,6 @@ namespace MetroFramework
     public enum MetroLabelWeight
     {
         Light,
-        Regular,
         Bold
     }
 
