@@ -563,9 +563,8 @@ namespace syberia
         }
 
         /// <summary>
-        /// Only the Return key commits the typed value. Convert.ToInt32 throws on empty or
-        /// non-numeric text. Assigning TrackBar.Value throws if the number is outside the slider's
-        /// Minimum..Maximum. In either case nothing is sent and nothing is stored.
+        /// Only the Return key commits the typed value. Empty or non-numeric text, or a number
+        /// outside the slider's Minimum..Maximum, is ignored: nothing is sent and nothing is stored.
         /// </summary>
         private void textBoxHpFilterCh1_KeyDown(object sender, KeyEventArgs e)
         {
@@ -573,7 +572,7 @@ namespace syberia
             {
                 // Setting Value from code does not raise Scroll, so this handler builds and sends
                 // the same packet itself.
-                trackBarHpFilterCh1.Value = Convert.ToInt32(textBoxHpFilterCh1.Text);
+                if (!typedValue(textBoxHpFilterCh1, trackBarHpFilterCh1)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -596,7 +595,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarHpFilterCh2.Value = Convert.ToInt32(textBoxHpFilterCh2.Text);
+                if (!typedValue(textBoxHpFilterCh2, trackBarHpFilterCh2)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -620,7 +619,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarHpFilterCh3.Value = Convert.ToInt32(textBoxHpFilterCh3.Text);
+                if (!typedValue(textBoxHpFilterCh3, trackBarHpFilterCh3)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -644,7 +643,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarHpFilterCh4.Value = Convert.ToInt32(textBoxHpFilterCh4.Text);
+                if (!typedValue(textBoxHpFilterCh4, trackBarHpFilterCh4)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -754,13 +753,13 @@ namespace syberia
 
         /// <summary>
         /// Only the Return key commits the typed value. Non-numeric text or a value outside the
-        /// slider's range throws before anything is sent.
+        /// slider's range is ignored, and nothing is sent.
         /// </summary>
         private void textBoxLowPassFilterCh1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarLowPassFilterCh1.Value = Convert.ToInt32(textBoxLowPassFilterCh1.Text);
+                if (!typedValue(textBoxLowPassFilterCh1, trackBarLowPassFilterCh1)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -783,7 +782,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarLowPassFilterCh2.Value = Convert.ToInt32(textBoxLowPassFilterCh2.Text);
+                if (!typedValue(textBoxLowPassFilterCh2, trackBarLowPassFilterCh2)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -807,7 +806,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarLowPassFilterCh3.Value = Convert.ToInt32(textBoxLowPassFilterCh3.Text);
+                if (!typedValue(textBoxLowPassFilterCh3, trackBarLowPassFilterCh3)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array
@@ -831,7 +830,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Return)
             {
-                trackBarLowPassFilterCh4.Value = Convert.ToInt32(textBoxLowPassFilterCh4.Text);
+                if (!typedValue(textBoxLowPassFilterCh4, trackBarLowPassFilterCh4)) return;
 
                 int SndBufPnt;
                 byte[] SndBuf = new byte[10];//Transmission buffer array

@@ -1341,11 +1341,11 @@ namespace syberia
 
                 // Write Hex Grid format...
                 richTextBox1.Text = "0x00: ";
-                // Starts a new row every 16 bytes. Each row is labelled with its row number after
-                // the "0x0" prefix.
+                // Starts a new row every 16 bytes. Each row is labelled with the hex offset of its
+                // first byte.
                 for (int j = 0; j < recVal; j++)
                 {
-                    if (j % 16 == 0 && j > 0) richTextBox1.Text += ("\n0x0" + (j / 16).ToString()+": ");
+                    if (j % 16 == 0 && j > 0) richTextBox1.Text += ("\n0x" + j.ToString("X2")+": ");
                     richTextBox1.Text += buffer_rx[j].ToString("X2") + " ";
                 }
             }
@@ -1360,8 +1360,8 @@ namespace syberia
             try
             {
                 int timeout = 1000;
-                Ping ping = new Ping();
-                PingReply reply = ping.Send(deviceIp, timeout);
+                PingReply reply;
+                using (Ping ping = new Ping()) reply = ping.Send(deviceIp, timeout);
 
                 if (reply != null)
                 {

@@ -56,9 +56,9 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Convert.ToInt32 throws FormatException on empty or non-numeric text, and
-                // OverflowException past the int range. The two checks below keep the box within
-                // 0..100 before the track bar takes the value.
+                // Empty, non-numeric or out-of-int-range text is ignored. The two checks below keep
+                // the box within 0..100 before the track bar takes the value.
+                if (!int.TryParse(textBoxVolumeCh1.Text, out _)) return;
                 if (Convert.ToInt32(textBoxVolumeCh1.Text) > 100)
                 {
                     textBoxVolumeCh1.Text = "100";
@@ -102,6 +102,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Enter)
             {
+                if (!int.TryParse(textBoxVolumeCh2.Text, out _)) return;
                 if (Convert.ToInt32(textBoxVolumeCh2.Text) > 100)
                 {
                     textBoxVolumeCh2.Text = "100";
@@ -136,6 +137,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Enter)
             {
+                if (!int.TryParse(textBoxVolumeCh3.Text, out _)) return;
                 if (Convert.ToInt32(textBoxVolumeCh3.Text) > 100)
                 {
                     textBoxVolumeCh3.Text = "100";
@@ -170,6 +172,7 @@ namespace syberia
         {
             if (e.KeyCode == Keys.Enter)
             {
+                if (!int.TryParse(textBoxVolumeCh4.Text, out _)) return;
                 if (Convert.ToInt32(textBoxVolumeCh4.Text) > 100)
                 {
                     textBoxVolumeCh4.Text = "100";
@@ -820,7 +823,7 @@ namespace syberia
                     byte[] value = new byte[20];
 
                     // Uses the same command 18 and zero size byte as the feedback frame. Two
-                    // address bytes and four data bytes follow.
+                    // address bytes and four data bytes follow, then the 0x55 0xAA trailer.
                     value[index++] = 18;
                     //datasize
                     value[index++] = 0x00;
@@ -831,6 +834,8 @@ namespace syberia
                     value[index++] = Convert.ToByte(dd[1], 16);
                     value[index++] = Convert.ToByte(dd[2], 16);
                     value[index++] = Convert.ToByte(dd[3], 16);
+                    value[index++] = 0x55;
+                    value[index++] = 0xAA;
 
 
                     UDP.UDP_Send(this.deviceIp, this.devicePort, value, index);
@@ -1172,7 +1177,7 @@ namespace syberia
 
         private void button1_Click_1(object sender, EventArgs e)
         {
-            TFTPClient tc = new TFTPClient("192.168.1.33");
+            TFTPClient tc = new TFTPClient(deviceIp);
             // Uploads the local file under the same name on the device. The relative path resolves
             // against the process's current directory.
             tc.Put("RP10W_StaticConfig.json", "RP10W_StaticConfig.json");

@@ -69,6 +69,7 @@ namespace syberia
             // ShowDialog blocks this form until the firmware update dialog closes.
             FirmwareUpdate b = new FirmwareUpdate();
             b.ShowDialog();
+            b.Dispose();
         }
 
         /// <summary>
@@ -185,6 +186,7 @@ namespace syberia
         {
             hoparlor h = new hoparlor();
             h.ShowDialog();
+            h.Dispose();
         }
 
         /// <summary>

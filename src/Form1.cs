@@ -49,6 +49,18 @@ namespace syberia
         }
 
         /// <summary>
+        /// Gives the slider the number typed in its box; empty or non-numeric text, or a number
+        /// outside the slider's range, leaves the slider as it is and returns false.
+        /// </summary>
+        private static bool typedValue(TextBox box, TrackBar bar)
+        {
+            int value;
+            if (!int.TryParse(box.Text, out value) || value < bar.Minimum || value > bar.Maximum) return false;
+            bar.Value = value;
+            return true;
+        }
+
+        /// <summary>
         /// Fills the speaker preset lists: "Custom" first, then each stored preset name.
         /// </summary>
         private void hoparlor_list_refresh()
@@ -170,10 +182,9 @@ namespace syberia
             treeView1.Nodes.Clear();
             treeView1.HideSelection = false;
 
-            // Both arrays hold 100 slots, and nodesDevices is indexed by device position, so a
-            // 101st device would throw IndexOutOfRangeException.
+            // nodesDevices is indexed by device position, so it gets a slot for each loaded device.
             TreeNode[] nodesKind = new TreeNode[100];
-            TreeNode[] nodesDevices = new TreeNode[100];
+            TreeNode[] nodesDevices;
             // This loop runs exactly once, so nodesKind[0] is the only slot used.
             for (int i = 0; i < 1; i++)
             {
@@ -193,6 +204,7 @@ namespace syberia
                 // The loaded list is also stored in the form field dtoListAllDevices, and it is
                 // loaded again for the second group.
                 dtoListAllDevices = devAdap.getAll();
+                nodesDevices = new TreeNode[dtoListAllDevices.Count];
 
                 for (int j = 0; j < dtoListAllDevices.Count; j++)
                 {
@@ -230,6 +242,7 @@ namespace syberia
 
                 dtolist = devTypAdap.getAll();
                 dtoListAllDevices = devAdap.getAll();
+                nodesDevices = new TreeNode[dtoListAllDevices.Count];
 
                 for (int j = 0; j < dtoListAllDevices.Count; j++)
                 {

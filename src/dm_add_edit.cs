@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace syberia
@@ -80,6 +82,13 @@ namespace syberia
 
         private void metroButton1_Click(object sender, EventArgs e)
         {
+            // The settings frame below needs every address and the MAC, so nothing is stored
+            // until they all parse.
+            if (!addressesValid())
+            {
+                MessageBox.Show("Invalid network settings!");
+                return;
+            }
             // 0 means this dialog is adding a device, so type and subtype are taken from the form.
             if (isNewDevice == 0)
             {
@@ -354,10 +363,8 @@ namespace syberia
                 }
             }
 
-            // Every address field must be a dotted quad. With fewer than four parts the indexing
-            // below throws, and with more than four the extra parts are ignored. Each part goes
-            // through Int16 and is then cast to byte, so "300" is sent as 44 and "256" as 0. A
-            // part above 32767, or one that is not a number, throws.
+            // Every address field is a dotted quad of 0..255 and the MAC six hex bytes, as
+            // addressesValid checked before anything was stored.
             string[] ip = metroTextBox2.Text.Split('.');
             string[] gw = metroTextBox3.Text.Split('.');
             string[] nm = metroTextBox4.Text.Split('.');
@@ -415,6 +422,22 @@ namespace syberia
         }
 
         /// <summary>
+        /// True when IP, gateway, netmask and both DNS boxes each hold four dot-separated numbers
+        /// of 0..255, and the MAC six colon-separated hex bytes.
+        /// </summary>
+        private bool addressesValid()
+        {
+            byte part;
+            foreach (TextBox box in new TextBox[] { metroTextBox2, metroTextBox3, metroTextBox4, metroTextBox5, metroTextBox6 })
+            {
+                string[] parts = box.Text.Split('.');
+                if (parts.Length != 4 || !parts.All(p => byte.TryParse(p, out part))) return false;
+            }
+            string[] macParts = metroTextBox7.Text.Split(':');
+            return macParts.Length == 6 && macParts.All(p => byte.TryParse(p, NumberStyles.AllowHexSpecifier, null, out part));
+        }
+
+        /// <summary>
         /// This handler is wired to a button that the designer hides.
         /// </summary>
         private void metroButton2_Click(object sender, EventArgs e)
@@ -454,6 +477,8 @@ namespace syberia
             udp.UDP_Send(deviceIp, devicePort, buf, i);
 
             byte[] response = new Byte[1024];
+            // The device acknowledges with 0x06 within a second.
+            udp.UDP_Receive(response, 1000);
             if (response[0] == 0x06)
             {
                 MessageBox.Show("New Settings are send. Restarting device. Please Wait!");

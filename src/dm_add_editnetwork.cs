@@ -46,6 +46,14 @@ namespace syberia
             metroTextBoxIP.Text = deviceIp;
             metroTextBoxMAC.Text = mac;
 
+            // A stored device is updated in place: Save keeps its Type and SubType and adds no
+            // preset rows.
+            if (id > 0)
+            {
+                isNewDevice = 1;
+                dto = adap.getSelectedItem(id);
+            }
+
             List<deviceTypesDto> liste = new List<deviceTypesDto>();
             deviceTypesAdap a = new deviceTypesAdap();
 
@@ -107,6 +115,8 @@ namespace syberia
 
             liste = a.getAll();
 
+            // The constructor has already listed the types, so the list is filled afresh.
+            metroComboBox1.Items.Clear();
             for (int i = 0; i < liste.Count; i++)
             {
                 metroComboBox1.Items.Add(liste[i].deviceType.ToString());
@@ -149,6 +159,8 @@ namespace syberia
 
             liste = a.getAll();
 
+            // The constructor has already listed the types, so the list is filled afresh.
+            metroComboBox1.Items.Clear();
             for (int i = 0; i < liste.Count; i++)
             {
                 metroComboBox1.Items.Add(liste[i].deviceType.ToString());

@@ -19,7 +19,7 @@ namespace syberia.Adaptor
         }
 
         /// <summary>
-        /// Copies files without overwriting; CopyTo throws if a destination file already exists.
+        /// Copies files without overwriting; a file already at the destination is kept.
         /// </summary>
         private  static  void DirectoryCopy(string sourceDirName, string destDirName, bool copySubDirs)
         {
@@ -47,7 +47,7 @@ namespace syberia.Adaptor
             foreach (FileInfo file in files)
             {
                 string temppath = Path.Combine(destDirName, file.Name);
-                file.CopyTo(temppath, false);
+                if (!File.Exists(temppath)) file.CopyTo(temppath, false);
             }
 
             
@@ -73,7 +73,7 @@ namespace syberia.Adaptor
             string path = globalVariableClasses.dataFolder;
 
             // Only the database file is checked, so an existing folder lacking it is still filled,
-            // and any file already present there makes the copy throw.
+            // keeping the files already present there.
             if (!File.Exists(Path.Combine(path, fileName)))
             {
                 bool isExists = System.IO.Directory.Exists(path);
@@ -120,7 +120,7 @@ namespace syberia.Adaptor
         }
 
         /// <summary>
-        /// The caller owns the open connection; it stays open until the returned reader is closed.
+        /// The caller closes the returned reader, which closes its connection too.
         /// </summary>
         public SQLiteDataReader getReader(string sql)
         {
@@ -129,13 +129,12 @@ namespace syberia.Adaptor
             cmd.CommandText = sql;
             cmd.Connection = con;
             con.Open();
-            SQLiteDataReader dr = cmd.ExecuteReader();
+            SQLiteDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             return dr;
         }
 
         /// <summary>
-        /// Same as above with parameters; the connection closes only when the caller closes the
-        /// reader.
+        /// Same as above with parameters; closing the reader closes the connection.
         /// </summary>
         public SQLiteDataReader getReader(string sql, params SQLiteParameter[] parameters)
         {
@@ -145,24 +144,25 @@ namespace syberia.Adaptor
             cmd.Connection = con;
             cmd.Parameters.AddRange(parameters);
             con.Open();
-            SQLiteDataReader dr = cmd.ExecuteReader();
+            SQLiteDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             return dr;
         }
 
         /// <summary>
-        /// Any failure, including a null result or a value outside Int16 range, returns 0,
-        /// indistinguishable from a real zero.
+        /// Any failure, including a null result, returns 0, indistinguishable from a real zero.
         /// </summary>
         public int execuete_scaler(string sql)
         {
             try
             {
-                SQLiteConnection con = new SQLiteConnection(globalVariableClasses.db);
-                SQLiteCommand cmd = new SQLiteCommand();
-                cmd.CommandText = sql;
-                cmd.Connection = con;
-                con.Open();
-                return Convert.ToInt16(cmd.ExecuteScalar());
+                using (SQLiteConnection con = new SQLiteConnection(globalVariableClasses.db))
+                {
+                    SQLiteCommand cmd = new SQLiteCommand();
+                    cmd.CommandText = sql;
+                    cmd.Connection = con;
+                    con.Open();
+                    return Convert.ToInt32(cmd.ExecuteScalar());
+                }
             }
             catch (Exception ex)
             {
@@ -177,12 +177,14 @@ namespace syberia.Adaptor
         {
             try
             {
-                SQLiteConnection con = new SQLiteConnection(globalVariableClasses.db);
-                SQLiteCommand cmd = new SQLiteCommand();
-                cmd.CommandText = sql;
-                cmd.Connection = con;
-                con.Open();
-                return cmd.ExecuteScalar().ToString();
+                using (SQLiteConnection con = new SQLiteConnection(globalVariableClasses.db))
+                {
+                    SQLiteCommand cmd = new SQLiteCommand();
+                    cmd.CommandText = sql;
+                    cmd.Connection = con;
+                    con.Open();
+                    return cmd.ExecuteScalar().ToString();
+                }
             }
             catch (Exception ex)
             {
@@ -192,7 +194,7 @@ namespace syberia.Adaptor
         }
 
         /// <summary>
-        /// Returns rows affected, or 0 on any error, so callers cannot tell "no rows" from failure.
+        /// Returns rows affected, or -1 on any error.
         /// </summary>
         public int executeSql(string sql)
         {
@@ -215,7 +217,7 @@ namespace syberia.Adaptor
             catch (Exception ex)
             {
 
-                result = 0;
+                result = -1;
             }
 
             return result;
@@ -224,7 +226,7 @@ namespace syberia.Adaptor
         }
 
         /// <summary>
-        /// Parameterised form; parameters are added before opening, errors also yield 0.
+        /// Parameterised form; parameters are added before opening, errors also yield -1.
         /// </summary>
         public int executeSql(string sql, params SQLiteParameter[] parameters)
         {
@@ -248,7 +250,7 @@ namespace syberia.Adaptor
             catch (Exception ex)
             {
 
-                result = 0;
+                result = -1;
             }
 
             return result;

@@ -25,6 +25,7 @@ namespace syberia.Adaptor
                 dtoItem.deviceType = dr[rowName].ToString();
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
 
         }
@@ -59,6 +60,7 @@ namespace syberia.Adaptor
                 dtoItem.deviceType = dr[rowName].ToString();
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
         }
         public int deleteSelectedItems(int inputId)

@@ -24,8 +24,7 @@ namespace syberia.Adaptor
             SQLiteDataReader dr = getReader(sql_data, sqlParam("@MAC", MAC));
             while (dr.Read())
             {
-                // Int16 conversion throws for ids over 32767.
-                dtoItem.id = Convert.ToInt16(dr["id"].ToString());
+                dtoItem.id = Convert.ToInt32(dr["id"].ToString());
                 dtoItem.Type = dr["Type"].ToString();
                 dtoItem.SubType = dr["SubType"].ToString();
                 dtoItem.Name = dr["Name"].ToString();
@@ -36,6 +35,7 @@ namespace syberia.Adaptor
                 dtoItem.DNS2 = dr["DNS2"].ToString();
                 dtoItem.MAC = dr["MAC"].ToString();
             }
+            dr.Close();
             return dtoItem;
 
         }
@@ -51,7 +51,7 @@ namespace syberia.Adaptor
             while (dr.Read())
             {
                 devicesDto dtoItem = new devicesDto();
-                dtoItem.id = Convert.ToInt16(dr["id"].ToString());
+                dtoItem.id = Convert.ToInt32(dr["id"].ToString());
                 dtoItem.Type =Convert.ToString(dr["Type"]);
                 dtoItem.SubType = Convert.ToString(dr["SubType"]);
                 dtoItem.Name = Convert.ToString(dr["Name"]);
@@ -63,6 +63,7 @@ namespace syberia.Adaptor
                 dtoItem.MAC = Convert.ToString(dr["MAC"]);
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
 
         }
@@ -78,8 +79,7 @@ namespace syberia.Adaptor
             {
                 string sql_resultSet = string.Format("update " + tableName + " set " + rowName + " = @value where id ={0}", i+1);
                 result = executeSql(sql_resultSet, sqlParam("@value", dtoList[i].Type));
-                // executeSql never returns a negative value, so this loop always runs through the
-                // whole list.
+                // A failed update (-1) stops the loop.
                 if (result < 0)
                 {
                     break;
@@ -98,7 +98,7 @@ namespace syberia.Adaptor
             SQLiteDataReader dr = getReader(sql_dataGet);
             while (dr.Read())
             {
-                dtoItem.id =Convert.ToInt16(dr["id"].ToString());
+                dtoItem.id =Convert.ToInt32(dr["id"].ToString());
                 dtoItem.Type = dr["Type"].ToString();
                 dtoItem.SubType = dr["SubType"].ToString();
                 dtoItem.Name = dr["Name"].ToString();
@@ -110,6 +110,7 @@ namespace syberia.Adaptor
                 dtoItem.MAC = dr["MAC"].ToString();
 
             }
+            dr.Close();
             return dtoItem;
 
         }

@@ -21,8 +21,8 @@ namespace syberia.Adaptor
             while (dr.Read())
             {
                 eqDto dtoItem = new eqDto();
-                dtoItem.id =Convert.ToInt16(dr["id"].ToString());
-                dtoItem.deviceId = Convert.ToInt16(dr["deviceId"].ToString());
+                dtoItem.id =Convert.ToInt32(dr["id"].ToString());
+                dtoItem.deviceId = Convert.ToInt32(dr["deviceId"].ToString());
                 dtoItem.ch = dr["ch"].ToString();
                 dtoItem.eqNum = dr["eq_num"].ToString();
                 dtoItem.gain = dr["gain"].ToString();
@@ -30,6 +30,7 @@ namespace syberia.Adaptor
                 dtoItem.c_freq = dr["c_freq"].ToString();
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
         }
         /// <summary>
@@ -64,8 +65,7 @@ namespace syberia.Adaptor
             int result = 0;
             baseAdap a = new baseAdap();
             string sql_check = "Select * from equalizer where deviceId='" + dto.deviceId.ToString() + "' and ch=@ch and eq_num=@eqNum";
-            // ch and eqNum must not be null, since ToString is called on them here; the reader and
-            // its connection are not closed.
+            // ch and eqNum must not be null, since ToString is called on them here.
             SQLiteDataReader dr = a.getReader(sql_check, sqlParam("@ch", dto.ch.ToString()), sqlParam("@eqNum", dto.eqNum.ToString()));
             try
             {
@@ -78,7 +78,8 @@ namespace syberia.Adaptor
             {
 
             }
-            // Returns rows inserted, 1, or 0 if the insert failed.
+            dr.Close();
+            // Returns rows inserted, 1, or -1 if the insert failed.
             if (result == 0)
             {
                 string sql_resultSet = string.Format("INSERT INTO equalizer(deviceId, ch, eq_num , gain , c_freq , b_freq ) VALUES('{0}',@ch,@eqNum,@gain,@c_freq,@b_freq)", dto.deviceId);

@@ -20,12 +20,13 @@ namespace syberia.Adaptor
             while (dr.Read())
             {
                 eqEnableDto dtoItem = new eqEnableDto();
-                dtoItem.id =Convert.ToInt16(dr["id"].ToString());
-                dtoItem.deviceId =Convert.ToInt16(dr["deviceId"].ToString());
+                dtoItem.id =Convert.ToInt32(dr["id"].ToString());
+                dtoItem.deviceId =Convert.ToInt32(dr["deviceId"].ToString());
                 dtoItem.ch = dr["ch"].ToString();
                 dtoItem.value = dr["value"].ToString();
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
         }
         /// <summary>
@@ -48,7 +49,7 @@ namespace syberia.Adaptor
 
         /// <summary>
         /// Inserts only when no row exists for this device and channel; an existing row returns 0,
-        /// same as a failed insert.
+        /// a failed insert -1.
         /// </summary>
         public int setNewItem(eqEnableDto dto)
         {
@@ -56,7 +57,7 @@ namespace syberia.Adaptor
             baseAdap a = new baseAdap();
             string sql_check = "Select * from eq_enable where deviceId='" + dto.deviceId.ToString() + "' and ch=@ch";
            
-            // ch must not be null; the reader's connection stays open afterwards.
+            // ch must not be null.
             SQLiteDataReader dr = a.getReader(sql_check, sqlParam("@ch", dto.ch.ToString()));
             try
             {
@@ -69,6 +70,7 @@ namespace syberia.Adaptor
             {
 
             }
+            dr.Close();
             if (result == 0)
             {
                 string sql_resultSet = string.Format("INSERT INTO eq_enable(deviceId, ch, value ) VALUES('{0}',@ch,@value)", dto.deviceId);

@@ -31,6 +31,7 @@ namespace syberia.Adaptor
 
                 items.Add(dto);
             }
+            dr.Close();
 
             return items;
         }
@@ -51,6 +52,7 @@ namespace syberia.Adaptor
                 dto.low_pass = Convert.ToInt32(dr["low_pass"].ToString());
                 dto.high_pass = Convert.ToInt32(dr["high_pass"].ToString());
             }
+            dr.Close();
             return dto;
         }
 
@@ -63,7 +65,7 @@ namespace syberia.Adaptor
             int result = 0;
             for (int i = 0; i < dtoList.Count ; i++)
             {
-                string sql = string.Format("update hoparlor set name = '{0}' ,  low_pass='{2}' , high_pass='{3}'  where deviceId ='{1}'", sqlText.quote(dtoList[i].name), dtoList[i].id, dtoList[i].low_pass, dtoList[i].high_pass);
+                string sql = string.Format("update hoparlor set name = '{0}' ,  low_pass='{2}' , high_pass='{3}'  where id ='{1}'", sqlText.quote(dtoList[i].name), dtoList[i].id, dtoList[i].low_pass, dtoList[i].high_pass);
                 result = executeSql(sql);
                 // Stops at the first negative result. Only the last executed update's result is
                 // returned.
@@ -102,6 +104,7 @@ namespace syberia.Adaptor
                 }
             }
             catch { };
+            dr.Close();
 
             if (isexist == 0)
             {

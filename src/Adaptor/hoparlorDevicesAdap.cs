@@ -24,14 +24,14 @@ namespace syberia.Adaptor
             {
                 hoparlorDevicesDto dto = new hoparlorDevicesDto();
 
-                // Convert.ToInt16 throws when id or deviceId falls outside -32768..32767.
-                dto.id = Convert.ToInt16(dr["id"].ToString());
-                dto.deviceId = Convert.ToInt16(dr["deviceId"].ToString());
+                dto.id = Convert.ToInt32(dr["id"].ToString());
+                dto.deviceId = Convert.ToInt32(dr["deviceId"].ToString());
                 dto.ch = dr["ch"].ToString();
                 dto.value = dr["value"].ToString();
 
                 items.Add(dto);
             }
+            dr.Close();
 
             return items;
         }
@@ -74,6 +74,7 @@ namespace syberia.Adaptor
                 }
             }
             catch { };
+            dr.Close();
 
             if (isexist == 0)
             {

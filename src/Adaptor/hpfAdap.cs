@@ -19,12 +19,13 @@ namespace syberia.Adaptor
             while (dr.Read())
             {
                 hpFDto dtoItem = new hpFDto();
-                dtoItem.id =Convert.ToInt16(dr["id"].ToString());
-                dtoItem.deviceId =Convert.ToInt16(dr["deviceId"].ToString());
+                dtoItem.id =Convert.ToInt32(dr["id"].ToString());
+                dtoItem.deviceId =Convert.ToInt32(dr["deviceId"].ToString());
                 dtoItem.ch = dr["ch"].ToString();
                 dtoItem.value = dr["value"].ToString();
                 dtoList.Add(dtoItem);
             }
+            dr.Close();
             return dtoList;
         }
         /// <summary>
@@ -47,14 +48,14 @@ namespace syberia.Adaptor
 
         /// <summary>
         /// Inserts only when no row exists for this device and channel; an existing row returns 0,
-        /// as does a failed insert.
+        /// a failed insert -1.
         /// </summary>
         public int setNewItem(hpFDto dto)
         {
             int result = 0;
             baseAdap a = new baseAdap();
             string sql_check = "Select * from hp_filter where deviceId='" + dto.deviceId.ToString() + "' and ch=@ch";
-            // ch must not be null; this reader is not closed, so its connection remains open.
+            // ch must not be null.
             SQLiteDataReader dr = a.getReader(sql_check, sqlParam("@ch", dto.ch.ToString()));
             try
             {
@@ -67,6 +68,7 @@ namespace syberia.Adaptor
             {
 
             }
+            dr.Close();
             if (result == 0)
             {
                 string sql_resultSet = string.Format("INSERT INTO hp_filter(deviceId, ch, value ) VALUES('{0}',@ch,@value)", dto.deviceId);

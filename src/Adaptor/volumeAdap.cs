@@ -23,14 +23,14 @@ namespace syberia.Adaptor
             {
                 volumeDto dto = new volumeDto();
 
-                // Convert.ToInt16 throws when id or deviceId falls outside -32768..32767.
-                dto.id = Convert.ToInt16(dr["id"].ToString());
-                dto.deviceId = Convert.ToInt16(dr["deviceId"].ToString());
+                dto.id = Convert.ToInt32(dr["id"].ToString());
+                dto.deviceId = Convert.ToInt32(dr["deviceId"].ToString());
                 dto.ch = dr["ch"].ToString();
                 dto.value = dr["value"].ToString();
 
                 items.Add(dto);
             }
+            dr.Close();
 
             return items;
         }
@@ -73,6 +73,7 @@ namespace syberia.Adaptor
                 }
             }
             catch { };
+            dr.Close();
 
             if (isexist == 0)
             {

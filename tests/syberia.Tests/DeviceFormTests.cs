@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using syberia.Adaptor;
+using syberia.Dto;
 using Xunit;
 
 namespace syberia.Tests
@@ -37,6 +39,24 @@ namespace syberia.Tests
                 Assert.Equal(4, new outputSetAdap().getSelectedItem(stored.id).Count);
 
                 Assert.Equal(new byte[] { 0xAB, 0x02, 127, 0, 0, 1, 127, 0, 0, 254, 255, 255, 255, 0, 127, 0, 0, 53, 127, 0, 0, 54, 2, 0, 0, 0, 0, 0x0A }, device.Next());
+            }
+        }
+
+        [Fact]
+        public void SavingWithAnEmptyGatewayStoresAndSendsNothing()
+        {
+            using (TestProject project = new TestProject())
+            using (FakeDevice device = new FakeDevice())
+            using (Ui ui = new Ui())
+            {
+                dm_add_edit form = new dm_add_edit(0, "DP4500", "127.0.0.1", "02:00:00:00:00:0A");
+                Ui.Get<TextBox>(form, "metroTextBox1").Text = "Hall";
+                Ui.Get<TextBox>(form, "metroTextBox3").Text = "";
+                Ui.Call(form, "metroButton1_Click");
+
+                Assert.Empty(new devicesAdap().getAll());
+                Assert.Empty(device.Drain());
+                Assert.Equal("Invalid network settings!", ui.Messages.Single());
             }
         }
 
@@ -82,6 +102,20 @@ namespace syberia.Tests
                 Assert.Equal("RP10_Config", (string)config["FileType"]);
                 Assert.Equal(40, (int)config["AnnounceVolumeLevel"]);
                 Assert.Equal("Ayarlar Kayıt Edildi.", ui.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void FillingTheFormFromAnRp10wConfigurationListsEachTypeOnce()
+        {
+            using (new TestProject())
+            {
+                dm_add_editnetwork form = new dm_add_editnetwork(0, "RP10W", "127.0.0.1", "02:00:00:00:00:20");
+                form.rp10WConfig(new List<configRp10WDto> { new configRp10WDto { DeviceName = "Patio", AnnounceVolumeLevel = 4 } });
+
+                ComboBox types = Ui.Get<ComboBox>(form, "metroComboBox1");
+                Assert.Equal(new[] { "DP4500", "DP500", "RP10W", "RP10" }, types.Items.Cast<string>());
+                Assert.Equal(2, types.SelectedIndex);
             }
         }
 

@@ -100,6 +100,7 @@ namespace syberia.Tests
                 Assert.Equal("Lobby-Speaker", Ui.Get<TextBox>(form, "metroTextBoxName").Text);
                 Assert.Equal(55, Ui.Get<TrackBar>(form, "trackBarVolumeCh1").Value);
                 Assert.Equal("RP10", Ui.Get<ComboBox>(form, "metroComboBox1").Text);
+                Assert.Equal(4, Ui.Get<ComboBox>(form, "metroComboBox1").Items.Count);
                 Ui.Call(form, "metroButton1_Click");
             }))
             {

@@ -40,6 +40,13 @@ namespace syberia.Tests
                 foreach (string combo in new[] { "metroComboBox5", "metroComboBox1", "metroComboBox2", "metroComboBox3" })
                     Assert.Equal(new[] { "Custom", "HORN" }, Ui.Get<ComboBox>(form, combo).Items.Cast<string>());
                 form.Close();
+
+                for (int i = 0; i < 100; i++)
+                    devices.add_new(new devicesDto { Type = "Amplifier", SubType = "0", Name = "Zone" + i, Ip = "127.0.0.1" });
+                form = new Form1();
+                form.Show();
+                Assert.Equal(102, Ui.Get<TreeView>(form, "treeView1").Nodes[0].Nodes.Count);
+                form.Close();
             }
         }
 
@@ -181,6 +188,11 @@ namespace syberia.Tests
                 Ui.Call(main.Form, "textBoxVolumeCh2_KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(new byte[] { 0x01, 0x02, 0x01, 30, 0x55, 0xAA }, main.Device.Next());
                 Assert.Equal("100", Control<TextBox>(main, "textBoxVolumeCh2").Text);
+                Assert.Equal(100, Control<TrackBar>(main, "trackBarVolumeCh2").Value);
+
+                Control<TextBox>(main, "textBoxVolumeCh2").Text = "loud";
+                Ui.Call(main.Form, "textBoxVolumeCh2_KeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Empty(main.Device.Drain());
                 Assert.Equal(100, Control<TrackBar>(main, "trackBarVolumeCh2").Value);
             }
         }
@@ -328,8 +340,8 @@ namespace syberia.Tests
                 Control<TextBox>(main, "metroTextBoxAdres3").Text = "00 10";
                 Control<TextBox>(main, "metroTextBoxData3").Text = "01 02 03 04";
                 Ui.Call(main.Form, "metroButton21_Click_2");
-                Assert.Equal(new byte[] { 18, 0, 0x1A, 0x02, 0, 0, 0, 0xFF }, main.Device.Next());
-                Assert.Equal(new byte[] { 18, 0, 0x00, 0x10, 1, 2, 3, 4 }, main.Device.Next());
+                Assert.Equal(new byte[] { 18, 0, 0x1A, 0x02, 0, 0, 0, 0xFF, 0x55, 0xAA }, main.Device.Next());
+                Assert.Equal(new byte[] { 18, 0, 0x00, 0x10, 1, 2, 3, 4, 0x55, 0xAA }, main.Device.Next());
                 Assert.Empty(main.Device.Drain());
             }
         }
@@ -355,7 +367,7 @@ namespace syberia.Tests
                 main.Device.Reply = frame => Enumerable.Range(0, 20).Select(i => i == frame[3] ? frame[4] : (byte)0).ToArray();
                 Ui.Call(main.Form, "metroButton15_Click");
                 Assert.Equal("Received Byte:20", received.Text);
-                Assert.Equal("0x00: 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 \n0x01: 00 5A 00 00 ", dump.Text);
+                Assert.Equal("0x00: 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 \n0x10: 00 5A 00 00 ", dump.Text);
             }
         }
 
