@@ -951,9 +951,9 @@ namespace syberia
             this.metroLabel41.Location = new System.Drawing.Point(330, 372);
             this.metroLabel41.Name = "metroLabel41";
             this.metroLabel41.Size = new System.Drawing.Size(133, 25);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeHighPassEqualizerTabs();
+            this.InitializeEqualizerOutputVolumeTabs();
+            this.InitializeLowPassRegisterMenu();
         }
 
         #endregion

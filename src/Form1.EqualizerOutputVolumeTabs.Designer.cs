@@ -14,7 +14,7 @@ namespace syberia
 		/// <summary>
 		/// Builds equalizer tabs (gain -10 to 30) and volume sliders (0–100).
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeEqualizerOutputVolumeTabs()
 		{
 			this.metroButton18.Location = new System.Drawing.Point(339, 377);
 			this.metroButton18.Name = "metroButton18";

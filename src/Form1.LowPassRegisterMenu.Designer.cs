@@ -15,7 +15,7 @@ namespace syberia
         /// <summary>
         /// Must run last: it ends each control's initialization and resumes layout.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeLowPassRegisterMenu()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.trackBarOutputVolCh3.Scroll += new System.EventHandler(this.trackBarOutputVolCh3_Scroll);

@@ -17,7 +17,7 @@ namespace syberia
         /// <summary>
         /// High-pass sliders span 20 to 1000 Hz; equalizer gain sliders span -10 to 30.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeHighPassEqualizerTabs()
         {
             // 
             // metroLabel41
