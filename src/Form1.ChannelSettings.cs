@@ -356,7 +356,7 @@ namespace syberia
         #endregion
 
         #region "Device Finder"
-        private void deviceFİnderToolStripMenuItem_Click(object sender, EventArgs e)
+        private void deviceFinderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DeviceFinder deviceFinder = new DeviceFinder();
 
@@ -778,7 +778,7 @@ namespace syberia
 
       
 
-        private void metroTextBox2_Click(object sender, EventArgs e)
+        private void metroTextBoxData1_Click(object sender, EventArgs e)
         {
 
         }
@@ -979,7 +979,7 @@ namespace syberia
                 metroButton13.Enabled = false;
                 metroButton12.Enabled = false;
                 metroButton11.Enabled = false;
-                metroButtonEqCh1.Enabled = false;
+                metroButtonEqCh3Eq1.Enabled = false;
 
                 int index = 0;
                 byte[] value = new byte[10];
@@ -1021,7 +1021,7 @@ namespace syberia
                 metroButton13.Enabled = true;
                 metroButton12.Enabled = true;
                 metroButton11.Enabled = true;
-                metroButtonEqCh1.Enabled = true;
+                metroButtonEqCh3Eq1.Enabled = true;
 
                 int index = 0;
                 byte[] value = new byte[10];

@@ -37,7 +37,7 @@ namespace syberia
         List<lpFDto> dtoListLPF;
         List<hpFDto> dtoListHPF;
         List<eqDto> dtoListEQ;
-        hoparlorDevicesAdap hoparlorAdap;
+        hoparlorDevicesAdap hoparlorDevicesAdap;
         devicesDto dtoSelectedDevices;
         List<devicesDto> dtoListAllDevices;
         List<eqEnableDto> dtoListEqEnable;
@@ -243,7 +243,7 @@ namespace syberia
         private MetroFramework.Controls.MetroButton metroButton14;
         private MetroFramework.Controls.MetroLabel metroLabel68;
         private MetroFramework.Controls.MetroLabel metroLabel69;
-        private MetroFramework.Controls.MetroButton metroButtonEqCh1;
+        private MetroFramework.Controls.MetroButton metroButtonEqCh3Eq1;
         private MetroFramework.Controls.MetroLabel metroLabel71;
         private MetroFramework.Controls.MetroLabel metroLabel72;
         private MetroFramework.Controls.MetroTabPage metroTabPageEq_Ch2;
@@ -340,7 +340,7 @@ namespace syberia
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem deviceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem deviceFİnderToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deviceFinderToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem firmwareUpdateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem speakerManagerToolStripMenuItem;
         private MetroFramework.Components.MetroStyleManager metroStyleManager1;

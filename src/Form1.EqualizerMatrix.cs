@@ -868,7 +868,7 @@ namespace syberia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void metroComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void metroComboBoxRoute1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Temporary variables for holding index, udp packet buffer
             int i = 0;
@@ -1019,7 +1019,7 @@ namespace syberia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void metroButton21_Click(object sender, EventArgs e)
+        private void metroButtonSaveLPF_Click(object sender, EventArgs e)
         {
             lpfAdap.setSelectedItem(dtoListLPF);
         }
@@ -1056,7 +1056,7 @@ namespace syberia
         }
 
 
-        private void metroButtonEqCh1_Click(object sender, EventArgs e)
+        private void metroButtonEqCh3Eq1_Click(object sender, EventArgs e)
         {
             // Opens the band editor as a modal dialog. The second argument is the dtoListEQ index,
             // channel*5 + band, so 10 is channel 3, band 1. The list itself is passed in, so edits
@@ -1184,7 +1184,7 @@ namespace syberia
             objFrm.ShowDialog();
         }
 
-        private void metroEqEnableCh1_Click(object sender, EventArgs e)
+        private void metroButton4_Click(object sender, EventArgs e)
         {
             // Index 3, channel 1, band 4.
             eqSet objFrm = new eqSet(dtoListEQ, 3);

@@ -129,7 +129,7 @@ namespace syberia
 			this.metroTabPageEq_Ch3.Controls.Add(this.metroLabel68);
 			this.metroTabPageEq_Ch3.Controls.Add(this.metroLabel69);
 			this.metroTabPageEq_Ch3.Controls.Add(this.trackBarEqCh3Eq2);
-			this.metroTabPageEq_Ch3.Controls.Add(this.metroButtonEqCh1);
+			this.metroTabPageEq_Ch3.Controls.Add(this.metroButtonEqCh3Eq1);
 			this.metroTabPageEq_Ch3.Controls.Add(this.metroLabel71);
 			this.metroTabPageEq_Ch3.Controls.Add(this.metroLabel72);
 			this.metroTabPageEq_Ch3.Controls.Add(this.trackBarEqCh3Eq1);
@@ -346,12 +346,12 @@ namespace syberia
 			this.trackBarEqCh3Eq2.Size = new System.Drawing.Size(45, 228);
 			this.trackBarEqCh3Eq2.TabIndex = 46;
 			this.trackBarEqCh3Eq2.Scroll += new System.EventHandler(trackBarEqCh3Eq2_Scroll);
-			this.metroButtonEqCh1.Location = new System.Drawing.Point(81, 377);
-			this.metroButtonEqCh1.Name = "metroButtonEqCh1";
-			this.metroButtonEqCh1.Size = new System.Drawing.Size(65, 33);
-			this.metroButtonEqCh1.TabIndex = 45;
-			this.metroButtonEqCh1.Text = "Set";
-			this.metroButtonEqCh1.Click += new EventHandler(this.metroButtonEqCh1_Click);
+			this.metroButtonEqCh3Eq1.Location = new System.Drawing.Point(81, 377);
+			this.metroButtonEqCh3Eq1.Name = "metroButtonEqCh3Eq1";
+			this.metroButtonEqCh3Eq1.Size = new System.Drawing.Size(65, 33);
+			this.metroButtonEqCh3Eq1.TabIndex = 45;
+			this.metroButtonEqCh3Eq1.Text = "Set";
+			this.metroButtonEqCh3Eq1.Click += new EventHandler(this.metroButtonEqCh3Eq1_Click);
 			this.metroLabel71.AutoSize = true;
 			this.metroLabel71.Location = new System.Drawing.Point(89, 59);
 			this.metroLabel71.Name = "metroLabel71";

@@ -601,7 +601,7 @@ namespace syberia
             this.metroButton4.Size = new System.Drawing.Size(65, 33);
             this.metroButton4.TabIndex = 25;
             this.metroButton4.Text = "Set";
-            this.metroButton4.Click += new System.EventHandler(this.metroEqEnableCh1_Click);
+            this.metroButton4.Click += new System.EventHandler(this.metroButton4_Click);
             // 
             // metroLabel23
             // 

@@ -67,7 +67,7 @@ namespace syberia
             this.metroButtonSaveLPF.TabIndex = 34;
             this.metroButtonSaveLPF.Text = "&Save";
             this.metroButtonSaveLPF.Visible = false;
-            this.metroButtonSaveLPF.Click += new System.EventHandler(this.metroButton21_Click);
+            this.metroButtonSaveLPF.Click += new System.EventHandler(this.metroButtonSaveLPF_Click);
             // 
             // groupBox3
             // 
@@ -379,7 +379,7 @@ namespace syberia
             this.metroTextBoxData1.Size = new System.Drawing.Size(145, 23);
             this.metroTextBoxData1.TabIndex = 3;
             this.metroTextBoxData1.Text = "12 13 14 15";
-            this.metroTextBoxData1.Click += new System.EventHandler(this.metroTextBox2_Click);
+            this.metroTextBoxData1.Click += new System.EventHandler(this.metroTextBoxData1_Click);
             // 
             // metroTextBoxAdres1
             // 
@@ -548,7 +548,7 @@ namespace syberia
             // 
             this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.addToolStripMenuItem,
-            this.deviceFİnderToolStripMenuItem,
+            this.deviceFinderToolStripMenuItem,
             this.firmwareUpdateToolStripMenuItem,
             this.speakerManagerToolStripMenuItem});
             this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
@@ -562,12 +562,12 @@ namespace syberia
             this.addToolStripMenuItem.Text = "Device Manager";
             this.addToolStripMenuItem.Click += new System.EventHandler(this.addToolStripMenuItem_Click);
             // 
-            // deviceFİnderToolStripMenuItem
+            // deviceFinderToolStripMenuItem
             // 
-            this.deviceFİnderToolStripMenuItem.Name = "deviceFİnderToolStripMenuItem";
-            this.deviceFİnderToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.deviceFİnderToolStripMenuItem.Text = "Device Finder";
-            this.deviceFİnderToolStripMenuItem.Click += new System.EventHandler(this.deviceFİnderToolStripMenuItem_Click);
+            this.deviceFinderToolStripMenuItem.Name = "deviceFinderToolStripMenuItem";
+            this.deviceFinderToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.deviceFinderToolStripMenuItem.Text = "Device Finder";
+            this.deviceFinderToolStripMenuItem.Click += new System.EventHandler(this.deviceFinderToolStripMenuItem_Click);
             // 
             // firmwareUpdateToolStripMenuItem
             // 

@@ -146,7 +146,7 @@ namespace syberia
                 trackBarEqCh4Eq3_Scroll(null, null);
                 trackBarEqCh4Eq4_Scroll(null, null);
                 trackBarEqCh4Eq5_Scroll(null, null);
-                metroComboBox1_SelectedIndexChanged(null, null);
+                metroComboBoxRoute1_SelectedIndexChanged(null, null);
                 metroComboBoxRoute2_SelectedIndexChanged(null, null);
                 metroComboBoxRoute3_SelectedIndexChanged(null, null);
                 metroComboBoxRoute4_SelectedIndexChanged(null, null);

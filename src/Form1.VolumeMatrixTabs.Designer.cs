@@ -191,7 +191,7 @@ namespace syberia
             this.metroLabel68 = new MetroFramework.Controls.MetroLabel();
             this.metroLabel69 = new MetroFramework.Controls.MetroLabel();
             this.trackBarEqCh3Eq2 = new System.Windows.Forms.TrackBar();
-            this.metroButtonEqCh1 = new MetroFramework.Controls.MetroButton();
+            this.metroButtonEqCh3Eq1 = new MetroFramework.Controls.MetroButton();
             this.metroLabel71 = new MetroFramework.Controls.MetroLabel();
             this.metroLabel72 = new MetroFramework.Controls.MetroLabel();
             this.trackBarEqCh3Eq1 = new System.Windows.Forms.TrackBar();
@@ -297,7 +297,7 @@ namespace syberia
             this.openToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deviceFİnderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deviceFinderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.firmwareUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.speakerManagerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.metroStyleManager1 = new MetroFramework.Components.MetroStyleManager(this.components);
@@ -897,7 +897,7 @@ namespace syberia
             this.metroComboBoxRoute1.Name = "metroComboBoxRoute1";
             this.metroComboBoxRoute1.Size = new System.Drawing.Size(133, 29);
             this.metroComboBoxRoute1.TabIndex = 3;
-            this.metroComboBoxRoute1.SelectedIndexChanged += new System.EventHandler(this.metroComboBox1_SelectedIndexChanged);
+            this.metroComboBoxRoute1.SelectedIndexChanged += new System.EventHandler(this.metroComboBoxRoute1_SelectedIndexChanged);
             // 
             // metroLabel93
             // 

@@ -14,7 +14,7 @@ namespace syberia
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            new syberia.Adaptor.baseAdap().testDatabese();
+            new syberia.Adaptor.baseAdap().testDatabase();
             Application.Run(new Form1());
         }
     }

@@ -374,49 +374,49 @@ namespace syberia
             string[] mac = metroTextBox7.Text.Split(':');
             
             syberia.udp udp = new udp();
-            int i9 = 0;
+            int index = 0;
             // The packet is 0xAB, 0x02, then IP, gateway, netmask, DNS1 and DNS2 at four bytes
-            // each, then six MAC bytes. That gives 2 + 20 + 6 = 28 bytes. Only the first i9 bytes
+            // each, then six MAC bytes. That gives 2 + 20 + 6 = 28 bytes. Only the first index bytes
             // of the 100-byte buffer are sent.
             byte[] buf = new Byte[100];
-            buf[i9++] = 0xAB;
-            buf[i9++] = 0x02;
-            buf[i9++] = (byte)Convert.ToInt16(ip[0]);
-            buf[i9++] = (byte)Convert.ToInt16(ip[1]);
-            buf[i9++] = (byte)Convert.ToInt16(ip[2]);
-            buf[i9++] = (byte)Convert.ToInt16(ip[3]);
+            buf[index++] = 0xAB;
+            buf[index++] = 0x02;
+            buf[index++] = (byte)Convert.ToInt16(ip[0]);
+            buf[index++] = (byte)Convert.ToInt16(ip[1]);
+            buf[index++] = (byte)Convert.ToInt16(ip[2]);
+            buf[index++] = (byte)Convert.ToInt16(ip[3]);
 
-            buf[i9++] = (byte)Convert.ToInt16(gw[0]);
-            buf[i9++] = (byte)Convert.ToInt16(gw[1]);
-            buf[i9++] = (byte)Convert.ToInt16(gw[2]);
-            buf[i9++] = (byte)Convert.ToInt16(gw[3]);
+            buf[index++] = (byte)Convert.ToInt16(gw[0]);
+            buf[index++] = (byte)Convert.ToInt16(gw[1]);
+            buf[index++] = (byte)Convert.ToInt16(gw[2]);
+            buf[index++] = (byte)Convert.ToInt16(gw[3]);
 
-            buf[i9++] = (byte)Convert.ToInt16(nm[0]);
-            buf[i9++] = (byte)Convert.ToInt16(nm[1]);
-            buf[i9++] = (byte)Convert.ToInt16(nm[2]);
-            buf[i9++] = (byte)Convert.ToInt16(nm[3]);
+            buf[index++] = (byte)Convert.ToInt16(nm[0]);
+            buf[index++] = (byte)Convert.ToInt16(nm[1]);
+            buf[index++] = (byte)Convert.ToInt16(nm[2]);
+            buf[index++] = (byte)Convert.ToInt16(nm[3]);
 
-            buf[i9++] = (byte)Convert.ToInt16(dns1[0]);
-            buf[i9++] = (byte)Convert.ToInt16(dns1[1]);
-            buf[i9++] = (byte)Convert.ToInt16(dns1[2]);
-            buf[i9++] = (byte)Convert.ToInt16(dns1[3]);
+            buf[index++] = (byte)Convert.ToInt16(dns1[0]);
+            buf[index++] = (byte)Convert.ToInt16(dns1[1]);
+            buf[index++] = (byte)Convert.ToInt16(dns1[2]);
+            buf[index++] = (byte)Convert.ToInt16(dns1[3]);
 
-            buf[i9++] = (byte)Convert.ToInt16(dns2[0]);
-            buf[i9++] = (byte)Convert.ToInt16(dns2[1]);
-            buf[i9++] = (byte)Convert.ToInt16(dns2[2]);
-            buf[i9++] = (byte)Convert.ToInt16(dns2[3]);
+            buf[index++] = (byte)Convert.ToInt16(dns2[0]);
+            buf[index++] = (byte)Convert.ToInt16(dns2[1]);
+            buf[index++] = (byte)Convert.ToInt16(dns2[2]);
+            buf[index++] = (byte)Convert.ToInt16(dns2[3]);
 
             /*MAC*/
-            buf[i9++] = (byte)Convert.ToInt16(mac[0],16);
-            buf[i9++] = (byte)Convert.ToInt16(mac[1], 16);
-            buf[i9++] = (byte)Convert.ToInt16(mac[2], 16);
-            buf[i9++] = (byte)Convert.ToInt16(mac[3], 16);
-            buf[i9++] = (byte)Convert.ToInt16(mac[4], 16);
-            buf[i9++] = (byte)Convert.ToInt16(mac[5], 16);
+            buf[index++] = (byte)Convert.ToInt16(mac[0],16);
+            buf[index++] = (byte)Convert.ToInt16(mac[1], 16);
+            buf[index++] = (byte)Convert.ToInt16(mac[2], 16);
+            buf[index++] = (byte)Convert.ToInt16(mac[3], 16);
+            buf[index++] = (byte)Convert.ToInt16(mac[4], 16);
+            buf[index++] = (byte)Convert.ToInt16(mac[5], 16);
 
             // The packet goes to the IP passed to the constructor, not the one typed in the form.
             // A device still at its old address therefore receives its new settings there.
-            udp.UDP_Send(deviceIp, devicePort, buf, i9);
+            udp.UDP_Send(deviceIp, devicePort, buf, index);
             // The form closes right after sending, and no reply is read.
             this.Close();
         }

@@ -400,7 +400,7 @@ namespace syberia
             this.Controls.Add(this.metroButton1);
             this.Name = "dm_add_editnetwork";
             this.Text = "ADD DEVICE NETWORK";
-            this.Load += new System.EventHandler(this.dm_add_edit_Load);
+            this.Load += new System.EventHandler(this.dm_add_editnetwork_Load);
             ((System.ComponentModel.ISupportInitialize)(this.metroStyleManager1)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

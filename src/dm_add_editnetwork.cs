@@ -818,7 +818,7 @@ namespace syberia
 
         }
 
-        private void dm_add_edit_Load(object sender, EventArgs e)
+        private void dm_add_editnetwork_Load(object sender, EventArgs e)
         {
 
         }

@@ -67,7 +67,7 @@ namespace syberia.Adaptor
         /// On first run seeds the public documents folder from sampleFiles; relative path depends
         /// on the working directory.
         /// </summary>
-        public void testDatabese()
+        public void testDatabase()
         {
             string fileName = "dorsavikAnons.db";
             string path = globalVariableClasses.dataFolder;
@@ -151,7 +151,7 @@ namespace syberia.Adaptor
         /// <summary>
         /// Any failure, including a null result, returns 0, indistinguishable from a real zero.
         /// </summary>
-        public int execuete_scaler(string sql)
+        public int execute_scalar(string sql)
         {
             try
             {
@@ -173,7 +173,7 @@ namespace syberia.Adaptor
         /// <summary>
         /// Returns an empty string on any error, including a null scalar.
         /// </summary>
-        public string strExecuete_scaler(string sql)
+        public string strExecute_scalar(string sql)
         {
             try
             {

@@ -56,9 +56,9 @@ namespace syberia.Tests
             string seeded = Path.Combine(globalVariableClasses.dataFolder, "dorsavikAnons.db");
             if (Directory.Exists(globalVariableClasses.dataFolder)) Directory.Delete(globalVariableClasses.dataFolder, true);
 
-            new baseAdap().testDatabese();
+            new baseAdap().testDatabase();
             File.WriteAllText(seeded, "kept");
-            new baseAdap().testDatabese();
+            new baseAdap().testDatabase();
 
             Assert.Equal("kept", File.ReadAllText(seeded));
             Assert.EndsWith(Path.Combine("dorsavikAnons", "dorsavikAnons.db"), seeded);
