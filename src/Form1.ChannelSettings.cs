@@ -228,7 +228,7 @@ namespace syberia
             value[index++] = 0xAA;
 
             UDP.UDP_Send(this.deviceIp, this.devicePort, value, index);
-            int SelectedIndex = (int)OutputSetCh1.SelectedIndex;
+            int SelectedIndex = OutputSetCh1.SelectedIndex;
             string item = "";
 
             // Index 0..3 maps to 35, 50, 70 and 100 for the stored setting. Any other index stores
@@ -266,7 +266,7 @@ namespace syberia
             value[index++] = 0xAA;
 
             UDP.UDP_Send(this.deviceIp, this.devicePort, value, index);
-            int SelectedIndex = (int)OutputSetCh2.SelectedIndex;
+            int SelectedIndex = OutputSetCh2.SelectedIndex;
             string item = "";
 
             if (SelectedIndex == 0)
@@ -300,7 +300,7 @@ namespace syberia
             value[index++] = 0xAA;
 
             UDP.UDP_Send(this.deviceIp, this.devicePort, value, index);
-            int SelectedIndex = (int)OutputSetCh3.SelectedIndex;
+            int SelectedIndex = OutputSetCh3.SelectedIndex;
             string item = "";
 
             if (SelectedIndex == 0)
@@ -334,7 +334,7 @@ namespace syberia
             value[index++] = 0xAA;
 
             UDP.UDP_Send(this.deviceIp, this.devicePort, value, index);
-            int SelectedIndex = (int)OutputSetCh4.SelectedIndex;
+            int SelectedIndex = OutputSetCh4.SelectedIndex;
             string item = "";
 
             if (SelectedIndex == 0)

@@ -382,8 +382,8 @@ namespace syberia
             else
                 SndBuf[SndBufPnt++] = (byte)(trackBarVolumeCh1.Value * 0.3);
             // Every single-setting packet ends with these two bytes, 85 and 170.
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             // The value is kept as a string in the list and passed to volAdap, so the slider and
@@ -418,8 +418,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x01; //Speaker Number
             // Channels 2-4 always use the 0.3 scale, whatever the device SubType.
             SndBuf[SndBufPnt++] = (byte)(trackBarVolumeCh2.Value * 0.3);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListVolume[1].value = trackBarVolumeCh2.Value.ToString();
@@ -441,8 +441,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x02; //Packet Length
             SndBuf[SndBufPnt++] = 0x02; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarVolumeCh3.Value * 0.3);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListVolume[2].value = trackBarVolumeCh3.Value.ToString();
@@ -464,8 +464,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x02; //Packet Length
             SndBuf[SndBufPnt++] = 0x03; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarVolumeCh4.Value * 0.3);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListVolume[3].value = trackBarVolumeCh4.Value.ToString();
@@ -492,8 +492,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x00; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh1.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh1.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListHPF[0].value = trackBarHpFilterCh1.Value.ToString();
@@ -512,8 +512,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x01; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh2.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh2.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListHPF[1].value = trackBarHpFilterCh2.Value.ToString();
@@ -533,8 +533,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x02; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh3.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh3.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListHPF[2].value = trackBarHpFilterCh3.Value.ToString();
@@ -554,8 +554,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x03; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh4.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh4.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListHPF[3].value = trackBarHpFilterCh4.Value.ToString();
@@ -583,8 +583,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x00; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh1.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh1.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListHPF[0].value = trackBarHpFilterCh1.Value.ToString();
@@ -606,8 +606,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x01; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh2.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh2.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListHPF[1].value = trackBarHpFilterCh2.Value.ToString();
@@ -630,8 +630,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x02; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh3.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh3.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListHPF[2].value = trackBarHpFilterCh3.Value.ToString();
@@ -654,8 +654,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x03; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh4.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarHpFilterCh4.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListHPF[3].value = trackBarHpFilterCh4.Value.ToString();
@@ -680,8 +680,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x00; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh1.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh1.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListLPF[0].value = trackBarLowPassFilterCh1.Value.ToString();
@@ -701,8 +701,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x01; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh2.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh2.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListLPF[1].value = trackBarLowPassFilterCh2.Value.ToString();
@@ -722,8 +722,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x02; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh3.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh3.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListLPF[2].value = trackBarLowPassFilterCh3.Value.ToString();
@@ -743,8 +743,8 @@ namespace syberia
             SndBuf[SndBufPnt++] = 0x03; //Speaker Number
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh4.Value >> 8);
             SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh4.Value);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListLPF[3].value = trackBarLowPassFilterCh4.Value.ToString();
@@ -770,8 +770,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x00; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh1.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh1.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListLPF[0].value = trackBarLowPassFilterCh1.Value.ToString();
@@ -793,8 +793,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x01; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh2.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh2.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListLPF[1].value = trackBarLowPassFilterCh2.Value.ToString();
@@ -817,8 +817,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x02; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh3.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh3.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListLPF[2].value = trackBarLowPassFilterCh3.Value.ToString();
@@ -841,8 +841,8 @@ namespace syberia
                 SndBuf[SndBufPnt++] = 0x03; //Speaker Number
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh4.Value >> 8);
                 SndBuf[SndBufPnt++] = (byte)(trackBarLowPassFilterCh4.Value);
-                SndBuf[SndBufPnt++] = (byte)85;
-                SndBuf[SndBufPnt++] = (byte)170;
+                SndBuf[SndBufPnt++] = 85;
+                SndBuf[SndBufPnt++] = 170;
                 UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
                 dtoListLPF[3].value = trackBarLowPassFilterCh4.Value.ToString();
@@ -899,12 +899,12 @@ namespace syberia
             else SndBuf[SndBufPnt++] = 0x01;
             SndBuf[SndBufPnt++] = (byte)(EqGain / 10);
             SndBuf[SndBufPnt++] = (byte)(EqGain % 10);
-            SndBuf[SndBufPnt++] = (byte)( (int)EqFreq >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqFreq >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqFreq);
-            SndBuf[SndBufPnt++] = (byte)((int)EqBandwith >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqBandwith >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqBandwith);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             // The original signed slider value is stored, not the magnitude that EqGain holds
@@ -954,12 +954,12 @@ namespace syberia
             else SndBuf[SndBufPnt++] = 0x01;
             SndBuf[SndBufPnt++] = (byte)(EqGain / 10);
             SndBuf[SndBufPnt++] = (byte)(EqGain % 10);
-            SndBuf[SndBufPnt++] = (byte)((int)EqFreq >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqFreq >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqFreq);
-            SndBuf[SndBufPnt++] = (byte)((int)EqBandwith >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqBandwith >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqBandwith);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListEQ[1].gain = trackBarEqCh1Eq2.Value.ToString();
@@ -1006,12 +1006,12 @@ namespace syberia
             else SndBuf[SndBufPnt++] = 0x01;
             SndBuf[SndBufPnt++] = (byte)(EqGain / 10);
             SndBuf[SndBufPnt++] = (byte)(EqGain % 10);
-            SndBuf[SndBufPnt++] = (byte)((int)EqFreq >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqFreq >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqFreq);
-            SndBuf[SndBufPnt++] = (byte)((int)EqBandwith >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqBandwith >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqBandwith);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListEQ[2].gain = trackBarEqCh1Eq3.Value.ToString();
@@ -1058,12 +1058,12 @@ namespace syberia
             else SndBuf[SndBufPnt++] = 0x01;
             SndBuf[SndBufPnt++] = (byte)(EqGain / 10);
             SndBuf[SndBufPnt++] = (byte)(EqGain % 10);
-            SndBuf[SndBufPnt++] = (byte)((int)EqFreq >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqFreq >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqFreq);
-            SndBuf[SndBufPnt++] = (byte)((int)EqBandwith >> 8);
+            SndBuf[SndBufPnt++] = (byte)(EqBandwith >> 8);
             SndBuf[SndBufPnt++] = (byte)(EqBandwith);
-            SndBuf[SndBufPnt++] = (byte)85;
-            SndBuf[SndBufPnt++] = (byte)170;
+            SndBuf[SndBufPnt++] = 85;
+            SndBuf[SndBufPnt++] = 170;
             UDP.UDP_Send(deviceIp, devicePort, SndBuf, SndBufPnt);
 
             dtoListEQ[3].gain = trackBarEqCh1Eq4.Value.ToString();
