@@ -714,10 +714,9 @@ namespace syberia
             if (metroComboBox5.SelectedIndex > 0)
             {
                 hoparlorAdap hp = new hoparlorAdap();
-                hoparlorDto item = new hoparlorDto();
                 // The preset is looked up by the combo box's display text, so that text must match
                 // a stored speaker name.
-                item = hp.getSelectedItem(metroComboBox5.Text);
+                hoparlorDto item = hp.getSelectedItem(metroComboBox5.Text);
 
                 // Assigning Value does not raise Scroll. The two handlers are called directly so
                 // the new filter values are sent to the device.

@@ -350,7 +350,6 @@ namespace syberia
             OpenFileDialog1.Title = "Open Project";
             if (OpenFileDialog1.ShowDialog() != DialogResult.OK) return;
 
-            string fileName = OpenFileDialog1.FileName;
             string conn = "Data Source = " + OpenFileDialog1.FileName + "; Version = 3";
             globalVariableClasses.db = conn;
             treeView_Init();

@@ -981,10 +981,8 @@ namespace syberia
         private void button3_Click(object sender, EventArgs e)
         {
             Adaptor.deviceTypesAdap devTypAdap = new Adaptor.deviceTypesAdap();
-            Dto.deviceTypesDto deviceTypes = new Dto.deviceTypesDto();
 
-            List<Dto.deviceTypesDto> getList = new List<Dto.deviceTypesDto>();
-            getList = devTypAdap.getSelectedItem(1);
+            List<Dto.deviceTypesDto> getList = devTypAdap.getSelectedItem(1);
 
             MessageBox.Show(getList[0].deviceType);
         }

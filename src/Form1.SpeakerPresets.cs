@@ -198,8 +198,7 @@ namespace syberia
             if (metroComboBox1.SelectedIndex > 0)
             {
                 Adaptor.hoparlorAdap H = new Adaptor.hoparlorAdap();
-                hoparlorDto D = new hoparlorDto();
-                D = H.getSelectedItem(metroComboBox1.Text);
+                hoparlorDto D = H.getSelectedItem(metroComboBox1.Text);
                 // Assigning a preset value outside the trackbar's Minimum..Maximum throws
                 // ArgumentOutOfRangeException before anything is sent.
                 trackBarLowPassFilterCh2.Value = D.low_pass;
@@ -220,8 +219,7 @@ namespace syberia
             if (metroComboBox2.SelectedIndex > 0)
             {
                 Adaptor.hoparlorAdap H = new Adaptor.hoparlorAdap();
-                hoparlorDto D = new hoparlorDto();
-                D = H.getSelectedItem(metroComboBox2.Text);
+                hoparlorDto D = H.getSelectedItem(metroComboBox2.Text);
                 trackBarLowPassFilterCh3.Value = D.low_pass;
                 trackBarHpFilterCh3.Value = D.high_pass;
                 trackBarLowPassFilterCh3_Scroll(null, null);
@@ -238,8 +236,7 @@ namespace syberia
             if (metroComboBox3.SelectedIndex > 0)
             {
                 Adaptor.hoparlorAdap H = new Adaptor.hoparlorAdap();
-                hoparlorDto D = new hoparlorDto();
-                D = H.getSelectedItem(metroComboBox3.Text);
+                hoparlorDto D = H.getSelectedItem(metroComboBox3.Text);
                 trackBarLowPassFilterCh4.Value = D.low_pass;
                 trackBarHpFilterCh4.Value = D.high_pass;
                 trackBarLowPassFilterCh4_Scroll(null, null);

@@ -196,11 +196,9 @@ namespace syberia
                 nodesKind[i].SelectedImageIndex = 0;
                 treeView1.Nodes.Add(nodesKind[i]);
                 syberia.Adaptor.devicesAdap devAdap = new syberia.Adaptor.devicesAdap();
-                syberia.Dto.devicesDto devDto = new syberia.Dto.devicesDto();
-                List<syberia.Dto.deviceTypesDto> dtolist = new List<syberia.Dto.deviceTypesDto>();
                 syberia.Adaptor.deviceTypesAdap devTypAdap = new syberia.Adaptor.deviceTypesAdap();
 
-                dtolist = devTypAdap.getAll();
+                List<syberia.Dto.deviceTypesDto> dtolist = devTypAdap.getAll();
                 // The loaded list is also stored in the form field dtoListAllDevices, and it is
                 // loaded again for the second group.
                 dtoListAllDevices = devAdap.getAll();
@@ -236,11 +234,9 @@ namespace syberia
                 nodesKind[i].SelectedImageIndex = 0;
                 treeView1.Nodes.Add(nodesKind[i]);
                 syberia.Adaptor.devicesAdap devAdap = new syberia.Adaptor.devicesAdap();
-                syberia.Dto.devicesDto devDto = new syberia.Dto.devicesDto();
-                List<syberia.Dto.deviceTypesDto> dtolist = new List<syberia.Dto.deviceTypesDto>();
                 syberia.Adaptor.deviceTypesAdap devTypAdap = new syberia.Adaptor.deviceTypesAdap();
 
-                dtolist = devTypAdap.getAll();
+                List<syberia.Dto.deviceTypesDto> dtolist = devTypAdap.getAll();
                 dtoListAllDevices = devAdap.getAll();
                 nodesDevices = new TreeNode[dtoListAllDevices.Count];
 

@@ -36,12 +36,12 @@ namespace syberia
                 EndPoint server = new IPEndPoint(IPAddress.Parse(host), Port);
                 byte[] packet = request(WRQ, remoteName);
                 ushort block = 0;
-                int offset = 0, length;
+                int offset = 0;
                 while (true)
                 {
                     // The server answers from its own port (the transfer id); every later packet
                     // goes there.
-                    server = exchange(socket, packet, server, ACK, block, new byte[4 + BlockSize], out length);
+                    server = exchange(socket, packet, server, ACK, block, new byte[4 + BlockSize], out _);
                     if (block > 0 && packet.Length - 4 < BlockSize) return;
                     block++;
                     int size = Math.Min(BlockSize, data.Length - offset);

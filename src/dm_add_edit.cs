@@ -44,9 +44,8 @@ namespace syberia
                 // Save writes into the loaded row object, so edited fields replace the stored ones
                 // while Type and SubType are carried over.
                 dto = dtoDevice;
-                List<Dto.deviceTypesDto> dtoListDevices = new List<syberia.Dto.deviceTypesDto>();
                 Adaptor.deviceTypesAdap ada = new Adaptor.deviceTypesAdap();
-                dtoListDevices = ada.getAll();
+                List<Dto.deviceTypesDto> dtoListDevices = ada.getAll();
                 for (int i = 0; i < dtoListDevices.Count; i++)
                 {
                     metroComboBox1.Items.Add(dtoListDevices[i].deviceType.ToString());
@@ -67,9 +66,8 @@ namespace syberia
                 deviceType = type;
                 metroTextBox2.Text = ip;
                 metroTextBox7.Text = mac;
-                List<Dto.deviceTypesDto> dtoListDevices = new List<syberia.Dto.deviceTypesDto>();
                 Adaptor.deviceTypesAdap ada = new Adaptor.deviceTypesAdap();
-                dtoListDevices = ada.getAll();
+                List<Dto.deviceTypesDto> dtoListDevices = ada.getAll();
                 
                 for (int i = 0; i < dtoListDevices.Count; i++)
                 {
@@ -105,8 +103,7 @@ namespace syberia
 
             // add_new is called for edits as well as new devices.
             adap.add_new(dto);
-            List<Dto.devicesDto> dtoListDevices = new List<syberia.Dto.devicesDto>();
-            dtoListDevices = adap.getAll();
+            List<Dto.devicesDto> dtoListDevices = adap.getAll();
             // The new row's id is taken as the id of the last device returned by getAll. Every
             // default row below is keyed to it, so getAll must list the most recently added device
             // last.

@@ -54,10 +54,9 @@ namespace syberia
                 dto = adap.getSelectedItem(id);
             }
 
-            List<deviceTypesDto> liste = new List<deviceTypesDto>();
             deviceTypesAdap a = new deviceTypesAdap();
 
-            liste = a.getAll();
+            List<deviceTypesDto> liste = a.getAll();
 
             for (int i=0;i<liste.Count;i++)
             {
@@ -110,10 +109,9 @@ namespace syberia
             textBoxVolumeCh1.Text = trackBarVolumeCh1.Value.ToString();
             textBoxVolumeCh2.Text = trackBarVolumeCh2.Value.ToString();
 
-            List<deviceTypesDto> liste = new List<deviceTypesDto>();
             deviceTypesAdap a = new deviceTypesAdap();
 
-            liste = a.getAll();
+            List<deviceTypesDto> liste = a.getAll();
 
             // The constructor has already listed the types, so the list is filled afresh.
             metroComboBox1.Items.Clear();
@@ -154,10 +152,9 @@ namespace syberia
 
 
 
-            List<deviceTypesDto> liste = new List<deviceTypesDto>();
             deviceTypesAdap a = new deviceTypesAdap();
 
-            liste = a.getAll();
+            List<deviceTypesDto> liste = a.getAll();
 
             // The constructor has already listed the types, so the list is filled afresh.
             metroComboBox1.Items.Clear();
@@ -206,8 +203,7 @@ namespace syberia
            
 
 
-            List<devicesDto> liste2 = new List<devicesDto>();
-            liste2 = adap.getAll();
+            List<devicesDto> liste2 = adap.getAll();
 
             // The new device's id is taken from the last row getAll returns. This assumes getAll
             // lists the row just added by add_new last; every preset row below is keyed to this

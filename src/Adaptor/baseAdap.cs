@@ -112,7 +112,7 @@ namespace syberia.Adaptor
                     return dataTable;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -164,7 +164,7 @@ namespace syberia.Adaptor
                     return Convert.ToInt32(cmd.ExecuteScalar());
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return 0;
             }
@@ -186,7 +186,7 @@ namespace syberia.Adaptor
                     return cmd.ExecuteScalar().ToString();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return "";
             }
@@ -214,7 +214,7 @@ namespace syberia.Adaptor
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 result = -1;
@@ -247,7 +247,7 @@ namespace syberia.Adaptor
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 result = -1;

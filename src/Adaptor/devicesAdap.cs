@@ -143,8 +143,7 @@ namespace syberia.Adaptor
         {
             int result = 0;
             // Loads every device just to test for the id, so cost grows with table size.
-            List<devicesDto> lst = new List<devicesDto>();
-            lst = getAll();
+            List<devicesDto> lst = getAll();
             for (int i = 0; i < lst.Count; i++)
             {
                 if (lst[i].id == dto.id)

@@ -79,9 +79,8 @@ namespace syberia.Adaptor
         /// </summary>
         public int setItem(hoparlorDto dto)
         {
-            int result = 0;
             string sql = string.Format("update hoparlor set low_pass='{1}' , high_pass='{2}'  where name ='{0}'", sqlText.quote(dto.name), dto.low_pass, dto.high_pass);
-            result = executeSql(sql);
+            int result = executeSql(sql);
             return result;
         }
 
