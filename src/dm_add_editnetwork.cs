@@ -221,175 +221,175 @@ namespace syberia
 
                 if (metroComboBox1.SelectedIndex == 0)
                 {
-                    eqDto st = new eqDto();
+                    eqDto eqDto = new eqDto();
 
                     eqAdap eqAdap = new eqAdap();
-                    st.deviceId = deviceId;
+                    eqDto.deviceId = deviceId;
 
                     // Four channels times five bands gives 20 EQ rows. The bands are eqNum 0 to 4,
                     // centred at 100, 300, 800, 3000 and 10000 with widths 100, 200, 500, 3000 and
                     // 8000. Every band starts at gain 0.
                     for (int i = 1; i < 5; i++)
                     {
-                        st.ch = i.ToString();
-                        st.eqNum = "0";
-                        st.gain = "0";
-                        st.c_freq = "100";
-                        st.b_freq = "100";
-                        eqAdap.setNewItem(st);
+                        eqDto.ch = i.ToString();
+                        eqDto.eqNum = "0";
+                        eqDto.gain = "0";
+                        eqDto.c_freq = "100";
+                        eqDto.b_freq = "100";
+                        eqAdap.setNewItem(eqDto);
 
-                        st.eqNum = "1";
-                        st.gain = "0";
-                        st.c_freq = "300";
-                        st.b_freq = "200";
-                        eqAdap.setNewItem(st);
+                        eqDto.eqNum = "1";
+                        eqDto.gain = "0";
+                        eqDto.c_freq = "300";
+                        eqDto.b_freq = "200";
+                        eqAdap.setNewItem(eqDto);
 
-                        st.eqNum = "2";
-                        st.gain = "0";
-                        st.c_freq = "800";
-                        st.b_freq = "500";
-                        eqAdap.setNewItem(st);
+                        eqDto.eqNum = "2";
+                        eqDto.gain = "0";
+                        eqDto.c_freq = "800";
+                        eqDto.b_freq = "500";
+                        eqAdap.setNewItem(eqDto);
 
-                        st.eqNum = "3";
-                        st.gain = "0";
-                        st.c_freq = "3000";
-                        st.b_freq = "3000";
-                        eqAdap.setNewItem(st);
+                        eqDto.eqNum = "3";
+                        eqDto.gain = "0";
+                        eqDto.c_freq = "3000";
+                        eqDto.b_freq = "3000";
+                        eqAdap.setNewItem(eqDto);
 
-                        st.eqNum = "4";
-                        st.gain = "0";
-                        st.c_freq = "10000";
-                        st.b_freq = "8000";
-                        eqAdap.setNewItem(st);
+                        eqDto.eqNum = "4";
+                        eqDto.gain = "0";
+                        eqDto.c_freq = "10000";
+                        eqDto.b_freq = "8000";
+                        eqAdap.setNewItem(eqDto);
                     }
 
                     // EQ is enabled on all four channels.
-                    eqEnableDto st2 = new eqEnableDto();
+                    eqEnableDto eqEnableDto = new eqEnableDto();
                     eqEnableAdap eqEnableAdap = new eqEnableAdap();
-                    st2.deviceId = deviceId;
-                    st2.ch = "0";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
-                    st2.deviceId = deviceId;
-                    st2.ch = "1";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
-                    st2.deviceId = deviceId; 
-                    st2.ch = "2";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
-                    st2.deviceId = deviceId;
-                    st2.ch = "3";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
+                    eqEnableDto.deviceId = deviceId;
+                    eqEnableDto.ch = "0";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
+                    eqEnableDto.deviceId = deviceId;
+                    eqEnableDto.ch = "1";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
+                    eqEnableDto.deviceId = deviceId; 
+                    eqEnableDto.ch = "2";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
+                    eqEnableDto.deviceId = deviceId;
+                    eqEnableDto.ch = "3";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
 
 
                     // HPF starts at 20 and LPF at 22000 on every channel, so both filters begin at
                     // the edges of the range.
-                    hpFDto st3 = new hpFDto();
+                    hpFDto hpfDto = new hpFDto();
                     hpfAdap hpfAdap = new hpfAdap();
-                    st3.deviceId = deviceId;
-                    st3.ch = "0";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
-                    st3.ch = "1";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
-                    st3.ch = "2";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
-                    st3.ch = "3";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
+                    hpfDto.deviceId = deviceId;
+                    hpfDto.ch = "0";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
+                    hpfDto.ch = "1";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
+                    hpfDto.ch = "2";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
+                    hpfDto.ch = "3";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
 
 
-                    lpFDto st4 = new lpFDto();
+                    lpFDto lpfDto = new lpFDto();
                     lpfAdap lpfAdap = new lpfAdap();
-                    st4.deviceId = deviceId;
-                    st4.ch = "0";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
-                    st4.ch = "1";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
-                    st4.ch = "2";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
-                    st4.ch = "3";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
+                    lpfDto.deviceId = deviceId;
+                    lpfDto.ch = "0";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
+                    lpfDto.ch = "1";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
+                    lpfDto.ch = "2";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
+                    lpfDto.ch = "3";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
 
 
-                    volumeDto st5 = new volumeDto();
+                    volumeDto volumeDto = new volumeDto();
                     volumeAdap volumeAdap = new volumeAdap();
-                    st5.deviceId = deviceId;
-                    st5.ch = "0";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
-                    st5.ch = "1";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
-                    st5.ch = "2";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
-                    st5.ch = "3";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
+                    volumeDto.deviceId = deviceId;
+                    volumeDto.ch = "0";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
+                    volumeDto.ch = "1";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
+                    volumeDto.ch = "2";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
+                    volumeDto.ch = "3";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
 
 
 
-                    muteDto st6 = new muteDto();
+                    muteDto muteDto = new muteDto();
                     muteAdap muteAdap = new muteAdap();
-                    st6.deviceId = deviceId;
-                    st6.ch = "0";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
-                    st6.ch = "1";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
-                    st6.ch = "2";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
-                    st6.ch = "3";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
+                    muteDto.deviceId = deviceId;
+                    muteDto.ch = "0";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
+                    muteDto.ch = "1";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
+                    muteDto.ch = "2";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
+                    muteDto.ch = "3";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
 
 
 
                     // Each matrix channel n is routed to value n-1: ch1 to 0, ch2 to 1, ch3 to 2,
                     // ch4 to 3.
-                    matrixDto st7 = new matrixDto();
+                    matrixDto matrixDto = new matrixDto();
                     matrixAdap matrixAdap = new matrixAdap();
-                    st7.deviceId = deviceId;
-                    st7.ch = "1";
-                    st7.value = "0";
-                    matrixAdap.setNewItem(st7);
-                    st7.ch = "2";
-                    st7.value = "1";
-                    matrixAdap.setNewItem(st7);
-                    st7.ch = "3";
-                    st7.value = "2";
-                    matrixAdap.setNewItem(st7);
-                    st7.ch = "4";
-                    st7.value = "3";
-                    matrixAdap.setNewItem(st7);
+                    matrixDto.deviceId = deviceId;
+                    matrixDto.ch = "1";
+                    matrixDto.value = "0";
+                    matrixAdap.setNewItem(matrixDto);
+                    matrixDto.ch = "2";
+                    matrixDto.value = "1";
+                    matrixAdap.setNewItem(matrixDto);
+                    matrixDto.ch = "3";
+                    matrixDto.value = "2";
+                    matrixAdap.setNewItem(matrixDto);
+                    matrixDto.ch = "4";
+                    matrixDto.value = "3";
+                    matrixAdap.setNewItem(matrixDto);
 
                     // All four outputs start at 35.
-                    outputSetDto st8 = new outputSetDto();
+                    outputSetDto outputSetDto = new outputSetDto();
                     outputSetAdap outputSetAdap = new outputSetAdap();
-                    st8.deviceId = deviceId;
-                    st8.ch = "1";
-                    st8.value = "35";
-                    outputSetAdap.setNewItem(st8);
-                    st8.ch = "2";
-                    st8.value = "35";
-                    outputSetAdap.setNewItem(st8);
-                    st8.ch ="3";
-                    st8.value = "35";
-                    outputSetAdap.setNewItem(st8);
-                    st8.ch = "4";
-                    st8.value = "35";
-                    outputSetAdap.setNewItem(st8);
+                    outputSetDto.deviceId = deviceId;
+                    outputSetDto.ch = "1";
+                    outputSetDto.value = "35";
+                    outputSetAdap.setNewItem(outputSetDto);
+                    outputSetDto.ch = "2";
+                    outputSetDto.value = "35";
+                    outputSetAdap.setNewItem(outputSetDto);
+                    outputSetDto.ch ="3";
+                    outputSetDto.value = "35";
+                    outputSetAdap.setNewItem(outputSetDto);
+                    outputSetDto.ch = "4";
+                    outputSetDto.value = "35";
+                    outputSetAdap.setNewItem(outputSetDto);
 
 
 
@@ -399,99 +399,99 @@ namespace syberia
                 // volume rows and two mute rows.
                 if (metroComboBox1.SelectedIndex == 1)
                 {
-                    eqDto st = new eqDto();
+                    eqDto eqDto = new eqDto();
 
                     eqAdap eqAdap = new eqAdap();
-                    st.deviceId = deviceId;
-                    st.ch = "1";
+                    eqDto.deviceId = deviceId;
+                    eqDto.ch = "1";
 
-                    st.eqNum = "0";
-                    st.gain = "0";
-                    st.c_freq = "100";
-                    st.b_freq = "100";
-                    eqAdap.setNewItem(st);
+                    eqDto.eqNum = "0";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "100";
+                    eqDto.b_freq = "100";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "1";
-                    st.gain = "0";
-                    st.c_freq = "300";
-                    st.b_freq = "200";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "1";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "300";
+                    eqDto.b_freq = "200";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "2";
-                    st.gain = "0";
-                    st.c_freq = "800";
-                    st.b_freq = "500";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "2";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "800";
+                    eqDto.b_freq = "500";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "3";
-                    st.gain = "0";
-                    st.c_freq = "3000";
-                    st.b_freq = "3000";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "3";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "3000";
+                    eqDto.b_freq = "3000";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "4";
-                    st.gain = "0";
-                    st.c_freq = "10000";
-                    st.b_freq = "8000";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "4";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "10000";
+                    eqDto.b_freq = "8000";
+                    eqAdap.setNewItem(eqDto);
 
-                    eqEnableDto st2 = new eqEnableDto();
+                    eqEnableDto eqEnableDto = new eqEnableDto();
                     eqEnableAdap eqEnableAdap = new eqEnableAdap();
-                    st2.deviceId = deviceId;
-                    st2.ch = "0";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
+                    eqEnableDto.deviceId = deviceId;
+                    eqEnableDto.ch = "0";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
 
-                    st2.ch = "1";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
+                    eqEnableDto.ch = "1";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
 
 
 
-                    hpFDto st3 = new hpFDto();
+                    hpFDto hpfDto = new hpFDto();
                     hpfAdap hpfAdap = new hpfAdap();
-                    st3.deviceId = deviceId;
-                    st3.ch = "0";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
+                    hpfDto.deviceId = deviceId;
+                    hpfDto.ch = "0";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
                     
 
 
 
-                    lpFDto st4 = new lpFDto();
+                    lpFDto lpfDto = new lpFDto();
                     lpfAdap lpfAdap = new lpfAdap();
-                    st4.deviceId = deviceId;
-                    st4.ch = "0";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
+                    lpfDto.deviceId = deviceId;
+                    lpfDto.ch = "0";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
                    
 
-                    volumeDto st5 = new volumeDto();
+                    volumeDto volumeDto = new volumeDto();
                     volumeAdap volumeAdap = new volumeAdap();
-                    st5.deviceId = deviceId;
-                    st5.ch = "0";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
-                    st5.ch = "1";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
+                    volumeDto.deviceId = deviceId;
+                    volumeDto.ch = "0";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
+                    volumeDto.ch = "1";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
                     
 
 
 
-                    muteDto st6 = new muteDto();
+                    muteDto muteDto = new muteDto();
                     muteAdap muteAdap = new muteAdap();
-                    st6.deviceId = deviceId;
-                    st6.ch = "0";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
-                    st6.ch = "1";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
+                    muteDto.deviceId = deviceId;
+                    muteDto.ch = "0";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
+                    muteDto.ch = "1";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
                    
 
                 }
@@ -500,100 +500,100 @@ namespace syberia
                 if (metroComboBox1.SelectedIndex == 3)
                 {
 
-                    eqDto st = new eqDto();
+                    eqDto eqDto = new eqDto();
 
                     eqAdap eqAdap = new eqAdap();
-                    st.deviceId = deviceId;
-                    st.ch = "1";
+                    eqDto.deviceId = deviceId;
+                    eqDto.ch = "1";
 
-                    st.eqNum = "0";
-                    st.gain = "0";
-                    st.c_freq = "100";
-                    st.b_freq = "100";
-                    eqAdap.setNewItem(st);
+                    eqDto.eqNum = "0";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "100";
+                    eqDto.b_freq = "100";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "1";
-                    st.gain = "0";
-                    st.c_freq = "300";
-                    st.b_freq = "200";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "1";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "300";
+                    eqDto.b_freq = "200";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "2";
-                    st.gain = "0";
-                    st.c_freq = "800";
-                    st.b_freq = "500";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "2";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "800";
+                    eqDto.b_freq = "500";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "3";
-                    st.gain = "0";
-                    st.c_freq = "3000";
-                    st.b_freq = "3000";
-                    eqAdap.setNewItem(st);
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "3";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "3000";
+                    eqDto.b_freq = "3000";
+                    eqAdap.setNewItem(eqDto);
 
-                    st.ch = "1";
-                    st.eqNum = "4";
-                    st.gain = "0";
-                    st.c_freq = "10000";
-                    st.b_freq = "8000";
-                    eqAdap.setNewItem(st);
-
-
+                    eqDto.ch = "1";
+                    eqDto.eqNum = "4";
+                    eqDto.gain = "0";
+                    eqDto.c_freq = "10000";
+                    eqDto.b_freq = "8000";
+                    eqAdap.setNewItem(eqDto);
 
 
 
 
-                    eqEnableDto st2 = new eqEnableDto();
+
+
+                    eqEnableDto eqEnableDto = new eqEnableDto();
                     eqEnableAdap eqEnableAdap = new eqEnableAdap();
-                    st2.deviceId = deviceId;
-                    st2.ch = "0";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
+                    eqEnableDto.deviceId = deviceId;
+                    eqEnableDto.ch = "0";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
 
-                    st2.ch = "1";
-                    st2.value = "1";
-                    eqEnableAdap.setNewItem(st2);
+                    eqEnableDto.ch = "1";
+                    eqEnableDto.value = "1";
+                    eqEnableAdap.setNewItem(eqEnableDto);
 
                  
 
-                    hpFDto st3 = new hpFDto();
+                    hpFDto hpfDto = new hpFDto();
                     hpfAdap hpfAdap = new hpfAdap();
-                    st3.deviceId = deviceId;
-                    st3.ch = "0";
-                    st3.value = "20";
-                    hpfAdap.setNewItem(st3);
+                    hpfDto.deviceId = deviceId;
+                    hpfDto.ch = "0";
+                    hpfDto.value = "20";
+                    hpfAdap.setNewItem(hpfDto);
                     
 
 
-                    lpFDto st4 = new lpFDto();
+                    lpFDto lpfDto = new lpFDto();
                     lpfAdap lpfAdap = new lpfAdap();
-                    st4.deviceId = deviceId;
-                    st4.ch = "0";
-                    st4.value = "22000";
-                    lpfAdap.setNewItem(st4);
+                    lpfDto.deviceId = deviceId;
+                    lpfDto.ch = "0";
+                    lpfDto.value = "22000";
+                    lpfAdap.setNewItem(lpfDto);
                    
 
-                    volumeDto st5 = new volumeDto();
+                    volumeDto volumeDto = new volumeDto();
                     volumeAdap volumeAdap = new volumeAdap();
-                    st5.deviceId = deviceId;
-                    st5.ch = "0";
-                    st5.value = "20";
-                    volumeAdap.setNewItem(st5);
+                    volumeDto.deviceId = deviceId;
+                    volumeDto.ch = "0";
+                    volumeDto.value = "20";
+                    volumeAdap.setNewItem(volumeDto);
                    
 
 
 
-                    muteDto st6 = new muteDto();
+                    muteDto muteDto = new muteDto();
                     muteAdap muteAdap = new muteAdap();
-                    st6.deviceId = deviceId;
-                    st6.ch = "0";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
-                    st6.ch = "1";
-                    st6.value = "1";
-                    muteAdap.setNewItem(st6);
+                    muteDto.deviceId = deviceId;
+                    muteDto.ch = "0";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
+                    muteDto.ch = "1";
+                    muteDto.value = "1";
+                    muteAdap.setNewItem(muteDto);
                     
 
                 }

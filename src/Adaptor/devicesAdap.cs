@@ -12,7 +12,7 @@ namespace syberia.Adaptor
     class devicesAdap : baseAdap
     {
         string tableName = "devices";
-        string rowName = "deviceType";
+        string columnName = "deviceType";
 
         /// <summary>
         /// Returns an empty dto if no row matches; with several matches the last row wins.
@@ -77,7 +77,7 @@ namespace syberia.Adaptor
             int result = 0;
             for (int i = 0; i < dtoList.Count; i++)
             {
-                string sql_resultSet = string.Format("update " + tableName + " set " + rowName + " = @value where id ={0}", i+1);
+                string sql_resultSet = string.Format("update " + tableName + " set " + columnName + " = @value where id ={0}", i+1);
                 result = executeSql(sql_resultSet, sqlParam("@value", dtoList[i].Type));
                 // A failed update (-1) stops the loop.
                 if (result < 0)
